@@ -1,0 +1,69 @@
+using System;
+using System.Windows.Forms;
+using System.Diagnostics;
+using System.Security.Principal;
+using IxdeTia.CardDesigner;
+using IxdeTia.CardDesigner.MDBProc;
+
+namespace RalveNia.CardDesigner.Main
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            string arg = "";
+
+            foreach (string arg2 in args)
+            {
+                arg = arg2;
+            }
+
+            if (!IsAdministrator())
+            {
+                // Restart program and run as admin
+                ProcessStartInfo info = new ProcessStartInfo();
+                info.UseShellExecute = true;
+                info.FileName = Application.ExecutablePath;
+                info.WorkingDirectory = Application.StartupPath;
+                info.Verb = "runas";
+                try
+                {
+                    Process.Start(info);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message.ToString());
+                }
+            }
+            else
+            {
+                AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+                Application.Run(new MainForm(args));
+            }
+
+        }
+
+        static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
+        {
+            MessageBox.Show(e.ExceptionObject.ToString());
+        }
+
+        public static bool IsAdministrator()
+        {
+            WindowsIdentity identity = WindowsIdentity.GetCurrent();
+            if (null != identity)
+            {
+                WindowsPrincipal principal = new WindowsPrincipal(identity);
+                return principal.IsInRole(WindowsBuiltInRole.Administrator);
+            }
+
+            return false;
+        }
+    }
+}
