@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using RalveNia.CardDesigner.Components.Controls;
-using RalveNia.CardDesigner.Components.FormatString;
 using RalveNia.CardDesigner.Components.Measure;
 using RalveNia.CardDesigner.Components.Sides;
 using RalveNia.CardDesigner.Components.Static;
