@@ -132,6 +132,31 @@ namespace RalveNia.CardDesigner.DBProc
         }
 
         /// <summary>
+        /// 값을 파라미터로 받는 입력/삭제/수정 구문 실행: the values fill the statement's "?" marks in
+        /// order, and it runs in one transaction like the statements above.
+        /// </summary>
+        public int ExecuteNoneQry(string strQry, object[] values)
+        {
+            if (IsConnected())
+            {
+                m_Command.Parameters.Clear();
+                foreach (object value in values)
+                {
+                    m_Command.Parameters.AddWithValue("?", value ?? DBNull.Value);
+                }
+            }
+
+            try
+            {
+                return ExecuteNoneQry(strQry);
+            }
+            finally
+            {
+                if (m_Command != null) m_Command.Parameters.Clear();
+            }
+        }
+
+        /// <summary>
         /// MDB DB Connection state Return
         /// </summary>
         /// <returns></returns>
