@@ -6,16 +6,13 @@ using RalveNia.CardDesigner.Components.Static;
 using RalveNia.CardDesigner.Components.Controls;
 using RalveNia.CardDesigner.Main.Dialog;
 
-using System.IO.Ports;
 using System.Drawing.Printing;
 using MT.WindowsUI.NavigationPane;
-using RalveNia.CardDesigner.RFIDLib;
-using RalveNia.CardDesigner.BarcodeLib;
+using BarcodeLib;
 using System.Linq;
 using System.Threading;
 using System.Diagnostics;
-using RalveNia.CardDesigner.MDBProc;
-using Fargo;
+using RalveNia.CardDesigner.DBProc;
 
 namespace RalveNia.CardDesigner.Main
 {

@@ -9,27 +9,20 @@ using WeifenLuo.WinFormsUI.Docking;
 using System.Diagnostics;
 using MT.WindowsUI.NavigationPane;
 
-using RalveNia.CardDesigner.Lib;
 using RalveNia.CardDesigner.CustomControl;
 using RalveNia.CardDesigner.Components.Controls;
 using RalveNia.CardDesigner.Components.Command;
-using RalveNia.CardDesigner.Components.Command.CommandB;
-using RalveNia.CardDesigner.Components.Collections;
 using RalveNia.CardDesigner.Components.Static;
 using RalveNia.CardDesigner.Components.Cards;
-using RalveNia.CardDesigner.Components.Data;
 using RalveNia.CardDesigner.Components.Measure;
-using RalveNia.CardDesigner.QRCode;
-using RalveNia.CardDesigner.Components.Devices.Reader;
 
 using System.Drawing;
 using System.Drawing.Text;
 
 using System.Drawing.Printing;
 
-using IxdeTia_Licence;
 using ESL_Reg;
-using IxdeTia.CardDesigner;
+using RalveNia.CardDesigner;
 
 
 
@@ -900,7 +893,7 @@ namespace RalveNia.CardDesigner.Main
 
             foreach (ControlObject ctlObject in CardForm.UxCard.Card.SelectedControls)
             {
-                ctlObject.Move(x, y);
+                ctlObject.Move(x, y, useGap);
             }
 
             ControlRefresh();

@@ -3,16 +3,14 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using IxdeTia.CardDesigner.WinFormsUI;
-using IxdeTia.CardDesigner.Components;
+using WeifenLuo.WinFormsUI.Docking;
+using RalveNia.CardDesigner.Components;
 using RalveNia.CardDesigner.Main.Properties;
-using IxdeTia.CardDesigner.MifareLib;
-using RalveNia.CardDesigner.RulerControl;
-using ESL;
+using RalveNia.CardDesigner.MifareLib;
 using System.Drawing.Drawing2D;
-using IxdeTia.CardDesigner.MDBProc;
-using IxdeTia.CardDesigner.BarcodeLib;
-using IxdeTia.CardDesigner.NavigationPane;
+using RalveNia.CardDesigner.DBProc;
+using BarcodeLib;
+using MT.WindowsUI.NavigationPane;
 using Touchless.Vision.Camera;
 #endregion
 

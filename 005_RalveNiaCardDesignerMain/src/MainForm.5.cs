@@ -1,17 +1,12 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using IxdeTia.CardDesigner;
-using IxdeTia.CardDesigner.Common;
-using IxdeTia.CardDesigner.Common.License;
-using IxdeTia.CardDesigner.Common.Responsebody;
-using IxdeTia.CardDesigner.CustomControl;
-using IxdeTia.CardDesigner.MifareLib;
-using IxdeTia.CardDesigner.NavigationPane;
-using IxdeTia.CardDesigner.RulerControl;
-using IxdeTia.CardDesigner.WinFormsUI.Docking;
-using Fargo;
+using RalveNia.CardDesigner;
+using RalveNia.CardDesigner.CustomControl;
+using RalveNia.CardDesigner.MifareLib;
+using MT.WindowsUI.NavigationPane;
+using WeifenLuo.WinFormsUI.Docking;
 using RalveNia.CardDesigner.Main.Properties;
-using IxdeTia.CardDesigner.MDBProc;
+using RalveNia.CardDesigner.DBProc;
 
 #pragma warning disable 1591
 

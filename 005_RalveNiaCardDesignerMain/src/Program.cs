@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Security.Principal;
-using IxdeTia.CardDesigner;
-using IxdeTia.CardDesigner.MDBProc;
+using RalveNia.CardDesigner;
+using RalveNia.CardDesigner.DBProc;
 
 namespace RalveNia.CardDesigner.Main
 {

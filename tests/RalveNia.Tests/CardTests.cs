@@ -12,7 +12,7 @@ using Xunit;
 
 namespace RalveNia.Tests
 {
-    /// <summary>A uxCard on a form, with the mouse driven by card coordinates.</summary>
+    /// <summary>A uxCard on a form, as a card window holds it.</summary>
     public class MouseCard : uxCard
     {
         public Form Host = new Form { Width = 800, Height = 800 };
@@ -21,19 +21,6 @@ namespace RalveNia.Tests
         {
             Dock = DockStyle.Fill;
             Host.Controls.Add(this);
-        }
-
-        private MouseEventArgs At(float x, float y)
-        {
-            return new MouseEventArgs(MouseButtons.Left, 1, (int)(x + Card.CardRectangle.X), (int)(y + Card.CardRectangle.Y), 0);
-        }
-
-        public void Drag(float x1, float y1, float x2, float y2)
-        {
-            OnMouseDown(At(x1, y1));
-            OnMouseMove(At((x1 + x2) / 2, (y1 + y2) / 2));
-            OnMouseMove(At(x2, y2));
-            OnMouseUp(At(x2, y2));
         }
 
         public RalveNia.CardDesigner.Components.Controls.ControlCollection Items { get { return Card.Sides.ActiveSide.Controls; } }
