@@ -1,6 +1,13 @@
+using System;
+using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using MT.WindowsUI.NavigationPane;
+using RalveNia.CardDesigner.Components.Cards;
+using RalveNia.CardDesigner.Components.Controls;
 using RalveNia.CardDesigner.Components.Static;
+using RalveNia.CardDesigner.DBProc;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
@@ -8,16 +15,293 @@ namespace RalveNia.Tests
 {
     public class DesignerTests
     {
-        [Fact]
-        public void StartsUnregisteredWithANewCard()
+        public DesignerTests()
         {
+            Common.ActiveType = typeof(int);
+            Common.SELLANG = Common.LANGUAGE_SEL.KOR;
+        }
+
+        private static string CardFile(params ControlObject[] controls)
+        {
+            Card card = new Card();
+            foreach (ControlObject control in controls) card.Sides[0].Controls.Add(control);
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dnc");
+            Common.Save(card, path, false);
+            return path;
+        }
+
+        private static ControlCollection Front(Designer designer)
+        {
+            return designer.Card.Card.Sides[0].Controls;
+        }
+
+        [Fact]
+        public void StartsUnregisteredWithANewCardOrTheCardGiven()
+        {
+            string path = CardFile(new ControlText(10, 10, 50, 20) { Text = "열린 카드" });
             using (Designer designer = new Designer())
             {
-                DockPanel panel = designer.Get<DockPanel>("uxDockPanel");
-                System.Console.WriteLine("rect " + panel.GetTabRect(0) + " " + panel.TabPages[0].Text);
                 Assert.Equal("CertificationDlg:제품 등록", designer.Dialogs.First());
                 Assert.Equal("IxdeTia-PlusX (IxdeTia Card Designer 0.9.1)", designer.Form.Text);
                 Assert.Equal("New Card1", designer.Form.CardForm.Text);
+                Assert.Equal(0, Front(designer).Count);
+            }
+            using (Designer designer = new Designer(path))
+            {
+                Assert.Equal(Path.GetFileName(path), designer.Form.CardForm.Text);
+                Assert.Equal("열린 카드", Front(designer)[0].Text);
+            }
+        }
+
+        [Fact]
+        public void OpensDroppedCardsSavesAndListsRecentFiles()
+        {
+            string first = CardFile(), second = CardFile();
+            using (Designer designer = new Designer())
+            {
+                DataObject drop = new DataObject(DataFormats.FileDrop, new[] { first, second });
+                designer.Form.MainForm_DragDrop(designer.Form, new DragEventArgs(drop, 0, 0, 0, DragDropEffects.All, DragDropEffects.All));
+                Assert.Equal(3, designer.Get<DockPanel>("uxDockPanel").Contents.Count);
+                Assert.Equal(Path.GetFileName(second), designer.Form.CardForm.Text);
+
+                Front(designer).Add(new ControlLine(0, 0, 40, 40));
+                designer.Click("tsSaveFile");
+                Assert.Single(Common.Load(second).Sides[0].Controls.Cast<ControlObject>());
+
+                ToolStripMenuItem recent = designer.Get<ToolStripMenuItem>("RecentFilesToolStripMenuItem");
+                Assert.Equal(new[] { second, first }, recent.DropDownItems.Cast<ToolStripItem>().Take(2).Select(i => i.Text));
+                designer.Dialogs.Clear();
+                designer.Click("tsNewFile");
+                Assert.Equal("New Card4", designer.Form.CardForm.Text);
+            }
+        }
+
+        [Fact]
+        public void DrawsEachControlTypeFromTheToolbarAndTheToolsMenu()
+        {
+            var tools = new[]
+            {
+                Tuple.Create("tsControlLine", "mnuLine", typeof(ControlLine)), Tuple.Create("tsControlCircle", "mnuCircle", typeof(ControlCircle)),
+                Tuple.Create("tsControlRectangle", "mnuRectangle", typeof(ControlRectangle)), Tuple.Create("tsControlText", "mnuText", typeof(ControlText)),
+                Tuple.Create("tsControlImage", "mnuImage", typeof(ControlImage)), Tuple.Create("tsControlBarCodeImg", "mnuBarcode_img", typeof(ControlBarCodeImage)),
+                Tuple.Create("tsControlBarCodeFont", "mnuBarcode_font", typeof(ControlBarCodeFont)), Tuple.Create("tsControlQRCode", "mnuQRCode", typeof(ControlQRCode)),
+                Tuple.Create("tsControlMagnetic", "mnuMagnetic", typeof(ControlMagnetic)), Tuple.Create("tsControlRFIC", "mnuRFID", typeof(ControlRFIC)),
+            };
+            using (Designer designer = new Designer())
+            {
+                foreach (var tool in tools)
+                {
+                    foreach (string item in new[] { tool.Item1, tool.Item2 })
+                    {
+                        designer.Click(item);
+                        designer.Card.Drag(10, 10, 60, 60);
+                        Assert.IsType(tool.Item3, Front(designer)[Front(designer).Count - 1]);
+                        Assert.Equal(typeof(int), Common.ActiveType);
+                    }
+                }
+                Assert.Equal(20, Front(designer).Count);
+            }
+        }
+
+        [Fact]
+        public void KeyboardCopiesPastesFurtherEachTimeUndoesRedoesAndDeletes()
+        {
+            using (Designer designer = new Designer())
+            {
+                designer.Click("tsControlRectangle");
+                designer.Card.Drag(10, 10, 50, 50);
+                designer.Key(Keys.Control | Keys.C);
+                designer.Key(Keys.Control | Keys.V);
+                designer.Key(Keys.Control | Keys.V);
+                Assert.Equal(new[] { 10f, 20f, 30f }, Front(designer).Cast<ControlObject>().Select(c => c.Rectangle.X));
+
+                designer.Key(Keys.Control | Keys.Z);
+                Assert.Equal(2, Front(designer).Count);
+                designer.Key(Keys.Control | Keys.Y);
+                Assert.Equal(3, Front(designer).Count);
+
+                designer.Key(Keys.Right);
+                Assert.Equal(31f, Front(designer)[2].Rectangle.X);
+
+                designer.Key(Keys.Control | Keys.A);
+                Assert.Equal(3, Front(designer).SelectionCount);
+                designer.Key(Keys.Delete);
+                Assert.Equal(0, Front(designer).Count);
+                designer.Click("tsUndo");
+                Assert.Equal(3, Front(designer).Count);
+            }
+        }
+
+        [Fact]
+        public void ArrangesTheSelection()
+        {
+            using (Designer designer = new Designer())
+            {
+                ControlObject a = new ControlRectangle(10, 10, 20, 20), b = new ControlRectangle(50, 40, 30, 30);
+                Front(designer).Add(a);
+                Front(designer).Add(b);
+                a.Selected = true;
+                b.Selected = true;
+
+                designer.Click("tsSortTop");
+                Assert.Equal(40f, a.Rectangle.Y);
+                designer.Click("tsSortRight");
+                Assert.Equal(60f, a.Rectangle.X);
+                designer.Click("tsControlBack");
+                Assert.Same(b, Front(designer)[0]);
+                designer.Click("tsLock");
+                Assert.True(a.Lock && b.Lock);
+                designer.Click("tsRotateRight");
+                Assert.Equal(10, a.Rotation);
+                designer.Click("tsDrawGrid");
+                Assert.True(designer.Card.Card.IsDashPoint);
+                designer.Click("tsZoomIn");
+                Assert.Equal(1.1f, designer.Card.Card.Scale);
+                designer.Click("tsZoomReset");
+                Assert.Equal(1f, designer.Card.Card.Scale);
+            }
+        }
+
+        [Fact]
+        public void CardSideOrientationPrintFaceAndPanel()
+        {
+            using (Designer designer = new Designer())
+            {
+                Card card = designer.Card.Card;
+                designer.Click("tsCardBack");
+                Assert.Equal(1, card.Sides.ActiveSideIndex);
+                designer.Click("tsCardPortrait");
+                Assert.Equal(214f, card.Size.Width);
+                designer.Get<ToolStripMenuItem>("tsPrintFaceDuplex").PerformClick();
+                Assert.True(card.IsDuplex);
+
+                designer.Get<ComboBox>("cboImgDefaultExtention2").SelectedItem = "PNG";
+                designer.Get<TextBox>("txtMDBFilePath").Text = "/tmp/card.mdb";
+                Assert.Equal("PNG", card.ImageFileExtension);
+                Assert.Equal("/tmp/card.mdb", card.MDBFilePath);
+                Assert.Equal("Stand-in RF Reader 0", card.ReaderName);
+            }
+        }
+
+        [Fact]
+        public void SelectingAControlShowsItsPanelAndEditsChangeIt()
+        {
+            using (Designer designer = new Designer())
+            {
+                ControlText text = new ControlText(20, 20, 100, 30) { Text = "이름" };
+                Front(designer).Add(text);
+                designer.Card.Drag(30, 30, 30, 30);
+
+                NavigateBar bar = designer.Get<NavigateBar>("navigateBar");
+                Assert.Equal("ControlText", bar.SelectedButton.Tag);
+                Assert.Same(designer.Get<FlowLayoutPanel>("fpText").Parent.Parent, bar);
+                TextBox content = designer.Get<TextBox>("txtTextCont");
+                Assert.Equal("이름", content.Text);
+
+                content.Text = "홍길동";
+                designer.Get<CheckBox>("chkTextFontBold").Checked = true;
+                designer.Get<ToolStripTextBox>("txtAllPosX").Text = "10";
+                Assert.Equal("홍길동", text.Text);
+                Assert.True(text.Font.Bold);
+                Assert.Equal(39.37f, text.Rectangle.X);
+
+                designer.Card.Drag(300, 300, 300, 300);
+                Assert.Equal("Card", bar.SelectedButton.Tag);
+            }
+        }
+
+        [Fact]
+        public void DuplexCardPrintsFrontThenBack()
+        {
+            using (Designer designer = new Designer())
+            {
+                designer.Card.Card.Sides[0].Controls.Add(new ControlText(10, 10, 100, 30) { Text = "앞" });
+                designer.Card.Card.Sides[1].Controls.Add(new ControlText(10, 10, 100, 30) { Text = "뒤" });
+                PrintDocument document = designer.Get<PrintDocument>("printDocument");
+                PreviewPrintController preview = new PreviewPrintController();
+                document.PrintController = preview;
+
+                document.Print();
+                Assert.Single(preview.GetPreviewPageInfo());
+
+                designer.Card.Card.IsDuplex = true;
+                document.Print();
+                Assert.Equal(2, preview.GetPreviewPageInfo().Length);
+            }
+        }
+
+        [Fact]
+        public void PrintedCardLandsAsAPdf()
+        {
+            string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            int before = Directory.Exists(folder) ? Directory.GetFiles(folder).Length : 0;
+            using (Designer designer = new Designer())
+            {
+                designer.Card.Card.Sides[0].Controls.Add(new ControlText(10, 10, 100, 30) { Text = "PDF" });
+                PrintDocument document = designer.Get<PrintDocument>("printDocument");
+                document.PrintController = new StandardPrintController();
+                document.Print();
+            }
+            for (int i = 0; i < 60 && (!Directory.Exists(folder) || Directory.GetFiles(folder).Length == before); i++) System.Threading.Thread.Sleep(500);
+            Assert.True(Directory.GetFiles(folder).Length > before);
+        }
+
+        [Fact]
+        public void CreatesTheCardDatabaseWithItsFieldNames()
+        {
+            using (Designer designer = new Designer())
+            {
+                Front(designer).Add(new ControlText(0, 0, 50, 20) { FieldName = "NAME" });
+                Front(designer).Add(new ControlImage(0, 30, 50, 50) { FieldName = "PHOTO" });
+                string path = MDBDataProc.GetInstance().GetMdbPath() + "Card.mdb";
+                File.WriteAllBytes(path, new byte[0]);
+                try
+                {
+                    var creator = new RalveNia.CardDesigner.Main.Dialog.dlgDbCreator { Card = designer.Card.Card };
+                    creator.Show();
+                    creator.Controls.OfType<Button>().First(b => b.Text == "생성").PerformClick();
+
+                    Assert.Equal(path, creator.MDBPath);
+                    MDBDataProc.GetInstance().ConnectionMdb(path);
+                    Assert.Equal(new object[] { "NAME", "PHOTO" }, MDBDataProc.GetInstance().GetColumns("TABLE_01").Rows.Cast<System.Data.DataRow>().Select(r => r["COLUMN_NAME"]));
+                }
+                finally
+                {
+                    MDBDataProc.GetInstance().DisConnectionMdb();
+                    File.Delete(path);
+                }
+            }
+        }
+
+        [Fact]
+        public void RFTestCaptureLanguageAboutAndExit()
+        {
+            using (Designer designer = new Designer())
+            {
+                designer.Dialogs.Clear();
+                designer.Call("SelectNavigatorBtn", "ControlRFIC");
+                designer.Get<TextBox>("txtRFIC").Text = "RF-1234";
+                designer.Get<ComboBox>("BlockComboBox").SelectedIndex = 4;
+                designer.Click("cmdMifareTest");
+                Assert.StartsWith("MessageBoxForm:알림", designer.Dialogs.Last());
+
+                ControlImage image = new ControlImage(10, 10, 80, 100);
+                Front(designer).Add(image);
+                image.Selected = true;
+                designer.Call("CaptureEvent");
+                Assert.True(File.Exists(Path.Combine(image.ImagePath, image.Text)));
+                Assert.EndsWith(".jpg", image.Text);
+
+                designer.Get<ToolStripMenuItem>("eNGToolStripMenuItem").PerformClick();
+                string ini = Path.Combine(Path.GetDirectoryName(typeof(Designer).Assembly.Location), "lang.ini");
+                Assert.Contains("LANG=ENG", File.ReadAllText(ini));
+                File.Delete(ini);
+
+                designer.Dialogs.Clear();
+                designer.Click("mnuAbout");
+                designer.Click("mnuExit");
+                Assert.Equal(new[] { "dlgAbout:정보", "MessageBoxForm:알림" }, designer.Dialogs);
+                Assert.True(designer.Form.Visible);
             }
         }
     }

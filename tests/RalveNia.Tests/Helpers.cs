@@ -40,7 +40,7 @@ namespace RalveNia.Tests
     /// </summary>
     public class Designer : IDisposable
     {
-        private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+        private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         public MainForm Form;
         public List<string> Dialogs = new List<string>();
 
@@ -54,7 +54,7 @@ namespace RalveNia.Tests
 
         private void CloseDialogs(object sender, EventArgs e)
         {
-            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.TopLevel && f.Visible).ToList())
             {
                 Dialogs.Add(dialog.GetType().Name + ":" + dialog.Text);
                 dialog.Close();
