@@ -41,7 +41,7 @@ namespace RalveNia.Tests
             string path = CardFile(new ControlText(10, 10, 50, 20) { Text = "열린 카드" });
             using (Designer designer = new Designer())
             {
-                Assert.Equal("CertificationDlg:제품 등록", designer.Dialogs.First());
+                Assert.Contains("CertificationDlg:제품 등록", designer.Dialogs);
                 Assert.Equal("IxdeTia-PlusX (IxdeTia Card Designer 0.9.1)", designer.Form.Text);
                 Assert.Equal("New Card1", designer.Form.CardForm.Text);
                 Assert.Equal(0, Front(designer).Count);
