@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Security.Permissions;
@@ -9,6 +10,12 @@ namespace RalveNia.CardDesigner.CustomControl
     public class RalveNiaGridView : DataGridView
     {
         bool _isEnterRight = true;
+
+        /// <summary>
+        /// Mono's grid never raises RowValidating or UserDeletingRow; on Mono this grid raises them
+        /// itself when a row is left and when the Delete key removes rows.
+        /// </summary>
+        static readonly bool _isMono = Type.GetType("Mono.Runtime") != null;
 
         public bool IsEnterRight
         {
@@ -91,6 +98,14 @@ namespace RalveNia.CardDesigner.CustomControl
                 }
             }
 
+
+            if (_isMono && e.KeyCode == Keys.Delete && AllowUserToDeleteRows && !IsCurrentCellInEditMode)
+            {
+                foreach (DataGridViewRow row in SelectedRows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).OrderByDescending(r => r.Index).ToList())
+                {
+                    OnUserDeletingRow(new DataGridViewRowCancelEventArgs(row));
+                }
+            }
 
             // Any exception from the base key handling is swallowed, and the key is then reported
             // as not handled.
@@ -177,6 +192,15 @@ namespace RalveNia.CardDesigner.CustomControl
 
                     _cellSaveType = CellSaveType.NONE;
                 }
+            }
+        }
+
+        protected override void OnRowLeave(DataGridViewCellEventArgs e)
+        {
+            base.OnRowLeave(e);
+            if (_isMono)
+            {
+                OnRowValidating(new DataGridViewCellCancelEventArgs(e.ColumnIndex, e.RowIndex));
             }
         }
 

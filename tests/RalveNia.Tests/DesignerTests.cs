@@ -304,5 +304,38 @@ namespace RalveNia.Tests
                 Assert.True(designer.Form.Visible);
             }
         }
+
+        [Fact]
+        public void DataButtonSavesTheCardAndStartsTheDataToolWithIt()
+        {
+            string path = CardFile();
+            string started = null;
+            System.Threading.Thread watcher = new System.Threading.Thread(() =>
+            {
+                for (int i = 0; i < 600 && started == null; i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    foreach (string dir in Directory.GetDirectories("/proc").Where(d => char.IsDigit(Path.GetFileName(d)[0])))
+                    {
+                        string command;
+                        try { command = File.ReadAllText(Path.Combine(dir, "cmdline")).Replace('\0', ' '); } catch (IOException) { continue; } catch (UnauthorizedAccessException) { continue; }
+                        if (!command.Contains("IxdeTia-Plus(Data).exe")) continue;
+                        started = command;
+                        System.Diagnostics.Process.GetProcessById(int.Parse(Path.GetFileName(dir))).Kill();
+                    }
+                }
+            });
+            watcher.Start();
+            using (Designer designer = new Designer(path))
+            {
+                Front(designer).Add(new ControlText(0, 0, 50, 20) { FieldName = "NAME" });
+                designer.Click("tsDBFormOpen");
+                watcher.Join();
+
+                Assert.Contains(path, started);
+                Assert.Single(Common.Load(path).Sides[0].Controls.Cast<ControlObject>());
+                Assert.True(designer.Form.Visible);
+            }
+        }
     }
 }

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using RalveNia.CardDesigner.CustomControl;
@@ -17,16 +16,14 @@ namespace RalveNia.Tests
 
         private static RalveNiaGridView Grid(List<string> events)
         {
-            DataTable table = new DataTable("TABLE_01");
-            table.Columns.Add("NAME");
-            table.Columns.Add("DEPT");
-            table.Rows.Add("홍길동", "A");
-            table.Rows.Add("이몽룡", "B");
             RalveNiaGridView grid = new RalveNiaGridView { Dock = DockStyle.Fill };
             Form form = new Form();
             form.Controls.Add(grid);
             form.Show();
-            grid.DataSource = table;
+            grid.Columns.Add("NAME", "NAME");
+            grid.Columns.Add("DEPT", "DEPT");
+            grid.Rows.Add("홍길동", "A");
+            grid.Rows.Add("이몽룡", "B");
             grid.CellDataInsert += (s, e) => events.Add("insert " + e.RowIndex);
             grid.CellDataUpdate += (s, e) => events.Add("update " + e.RowIndex + "," + e.ColumnIndex);
             grid.CellDataDelete += (s, e) => events.Add("delete " + e.Row.Index);
@@ -61,34 +58,34 @@ namespace RalveNia.Tests
         }
 
         [Fact]
-        public void NewRowRaisesInsertOnceWhenValidated()
+        public void NewRowRaisesInsertOnceWhenLeft()
         {
             List<string> events = new List<string>();
             RalveNiaGridView grid = Grid(events);
             grid.CurrentCell = grid[0, 2];
             grid.BeginEdit(false);
+            grid.EditingControl.Text = "성춘향";
+            grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
 
-            // Mono's grid never calls these two; Windows' calls them when the row is left.
-            Call(grid, "OnRowValidating", new DataGridViewCellCancelEventArgs(0, 2));
-            Call(grid, "OnRowValidating", new DataGridViewCellCancelEventArgs(0, 2));
+            grid.CurrentCell = grid[0, 0];
+            grid.CurrentCell = grid[1, 1];
 
             Assert.Equal(new[] { "insert 2" }, events);
         }
 
         [Fact]
-        public void DeletingARowRaisesDeleteWithItsRow()
+        public void DeleteKeyRaisesDeleteForEachSelectedRow()
         {
             List<string> events = new List<string>();
             RalveNiaGridView grid = Grid(events);
+            grid.CurrentCell = grid[0, 0];
+            grid.Rows[0].Selected = true;
+            grid.Rows[1].Selected = true;
 
-            Call(grid, "OnUserDeletingRow", new DataGridViewRowCancelEventArgs(grid.Rows[1]));
+            Key(grid, Keys.Delete);
 
-            Assert.Equal(new[] { "delete 1" }, events);
-        }
-
-        private static void Call(RalveNiaGridView grid, string method, object args)
-        {
-            typeof(RalveNiaGridView).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new[] { args });
+            Assert.Equal(new[] { "delete 1", "delete 0" }, events);
         }
     }
 }
