@@ -193,6 +193,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                 float originY2 = layoutRect.Height - (fontSize.Height * nRowCount);
 
 
+                System.Drawing.Drawing2D.GraphicsState state = RalveNia.CardDesigner.Components.Static.Common.BeginText(g, isPrinting);
                 TextRenderer.DrawText(g, s, cloneFont, System.Drawing.Rectangle.Round(layoutRect), Color.Black, textFormat);
 
                 // When vertical space is left over, one more copy is drawn aligned to the bottom
@@ -201,6 +202,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                 {
                     TextRenderer.DrawText(g, sBarcode, cloneFont, System.Drawing.Rectangle.Round(new RectangleF(layoutRect.X, layoutRect.Bottom - fontSize.Height, layoutRect.Width, layoutRect.Height)), Color.Black, textFormat);
                 }
+                g.Restore(state);
                 // This disposes the scaled font on both paths, which never dispose the shared
                 // _font.
                 cloneFont.Dispose();

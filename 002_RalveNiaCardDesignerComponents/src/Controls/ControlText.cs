@@ -191,6 +191,8 @@ namespace RalveNia.CardDesigner.Components.Controls
 
             #region 출력(따로 분리)
 
+            System.Drawing.Drawing2D.GraphicsState state = Common.BeginText(g, printing);
+
             br.Color = FontColor;
             string str = text;
             //해당 폰트 사이즈를 구하고서 자간을 나누고 출력 Y는 그대로의 높이
@@ -260,6 +262,7 @@ namespace RalveNia.CardDesigner.Components.Controls
             {
                 TextRenderer.DrawText(g, text, font, System.Drawing.Rectangle.Round(rect), FontColor, flags);
             }
+            g.Restore(state);
             #endregion
 
             // The font is disposed here, so each branch above must leave a fresh Font in font

@@ -173,18 +173,34 @@ namespace RalveNia.CardDesigner.Components.Static
 
         /// <summary>
         /// A design unit is a hundredth of an inch; on screen it is drawn as one pixel at _xDpi,
-        /// _yDpi. Printing turns both into the printer's device units, so a print keeps the card's
-        /// proportions.
+        /// _yDpi. For printing, text sizes and places are turned into the units the printer's text
+        /// is drawn in (device pixels; points on Mono), so a print keeps the card's proportions.
         /// </summary>
         public static Font ScaleFont(Graphics g, Font font)
         {
-            return new Font(font.FontFamily, font.SizeInPoints * _yDpi / 72f * g.DpiY / 100f, font.Style, GraphicsUnit.Pixel);
+            return new Font(font.FontFamily, font.SizeInPoints * _yDpi / 100f, font.Style, GraphicsUnit.Point);
         }
 
         public static RectangleF ScaleRectangle(Graphics g, ref RectangleF rect)
         {
-            rect = new RectangleF(rect.X * g.DpiX / 100f, rect.Y * g.DpiY / 100f, rect.Width * g.DpiX / 100f, rect.Height * g.DpiY / 100f);
+            float x = _isMono ? 0.72f : g.DpiX / 100f, y = _isMono ? 0.72f : g.DpiY / 100f;
+            rect = new RectangleF(rect.X * x, rect.Y * y, rect.Width * x, rect.Height * y);
             return rect;
+        }
+
+        private static readonly bool _isMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// TextRenderer draws in device pixels and ignores the transform on Windows. Mono's draws
+        /// through the Graphics, and its printer text lands right only in points, so the Graphics
+        /// is set to match until the returned state is restored.
+        /// </summary>
+        internal static System.Drawing.Drawing2D.GraphicsState BeginText(Graphics g, bool printing)
+        {
+            System.Drawing.Drawing2D.GraphicsState state = g.Save();
+            g.ResetTransform();
+            g.PageUnit = printing && _isMono ? GraphicsUnit.Point : GraphicsUnit.Pixel;
+            return state;
         }
 
         /// <summary>
