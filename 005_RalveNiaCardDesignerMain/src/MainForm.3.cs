@@ -90,6 +90,7 @@ namespace RalveNia.CardDesigner.Main
             #endregion
 
             //리스트 순서정렬 부분------------------------
+            prevY = 0;
             foreach (ControlObject cobj in CardForm.UxCard.Card.SelectedControls)
             {
                 ControlObject temp = cobj;
@@ -102,8 +103,7 @@ namespace RalveNia.CardDesigner.Main
                     continue;
                 }
 
-                // prevY keeps the bottom edge from the overlap pass and adds each unlocked height
-                // to it. The gap formula below reads this total.
+                // prevY adds up the unlocked heights; the gap formula below reads this total.
                 prevY += temp.Rectangle.Height;
 
                 // Builds sortList in ascending Y order. A new minimum goes to the front, a new

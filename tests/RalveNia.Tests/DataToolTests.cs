@@ -44,7 +44,7 @@ namespace RalveNia.Tests
             }
 
             Card card = new Card { MDBFilePath = mdb };
-            card.Sides[0].Controls.Add(new ControlImage(0, 0, 40, 40) { FieldName = "PHOTO", ImagePath = folder });
+            card.Sides[0].Controls.Add(new ControlImage(0, 0, 40, 40) { FieldName = "PHOTO", ImagePath = folder, Text = "red.png" });
             cardPath = Path.Combine(folder, "card.dnc");
             Common.Save(card, cardPath, false);
             form = new DBForm(cardPath);
@@ -107,6 +107,8 @@ namespace RalveNia.Tests
             PictureBox preview = form.Controls.OfType<Panel>().Single().Controls.OfType<PictureBox>().Single();
 
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)preview.Image).GetPixel(20, 20).ToArgb());
+            grid.CurrentCell = grid[1, 0];
+            Assert.Equal(Color.White.ToArgb(), ((Bitmap)preview.Image).GetPixel(20, 20).ToArgb());
             grid.CurrentCell = grid[0, 1];
             Assert.Null(preview.Image);
 

@@ -337,5 +337,35 @@ namespace RalveNia.Tests
                 Assert.True(designer.Form.Visible);
             }
         }
+
+        [Fact]
+        public void LockTogglesEqualSpacingSpreadsAndRecentFilesKeepTheNewestTwenty()
+        {
+            using (Designer designer = new Designer())
+            {
+                ControlObject a = new ControlRectangle(0, 0, 10, 10), b = new ControlRectangle(0, 15, 10, 10), c = new ControlRectangle(0, 100, 10, 10);
+                foreach (ControlObject control in new[] { a, b, c })
+                {
+                    Front(designer).Add(control);
+                    control.Selected = true;
+                }
+
+                designer.Click("tsControlSame");
+                Assert.Equal(new[] { 0f, 50f, 100f }, new[] { a.Rectangle.Y, b.Rectangle.Y, c.Rectangle.Y });
+
+                a.Lock = true;
+                designer.Click("tsLock");
+                Assert.True(a.Lock && b.Lock && c.Lock);
+                designer.Click("tsLock");
+                Assert.False(a.Lock || b.Lock || c.Lock);
+
+                for (int i = 0; i < 22; i++) designer.Call("AddToolBarRecentFiles", "card" + i + ".dnc");
+                designer.Call("AddToolBarRecentFiles", "CARD5.dnc");
+                ToolStripItemCollection recent = designer.Get<ToolStripMenuItem>("RecentFilesToolStripMenuItem").DropDownItems;
+                Assert.Equal(20, recent.Count);
+                Assert.Equal(new[] { "CARD5.dnc", "card21.dnc", "card20.dnc" }, recent.Cast<ToolStripItem>().Take(3).Select(item => item.Text));
+                Assert.DoesNotContain("card5.dnc", recent.Cast<ToolStripItem>().Select(item => item.Text));
+            }
+        }
     }
 }

@@ -83,7 +83,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                 }
                 else
                 {
-                    this._Image = null;
+                    SetImage("");
                 }
             }
         }
