@@ -8,11 +8,9 @@ using RalveNia.CardDesigner.Main.Dialog;
 
 using System.Drawing.Printing;
 using MT.WindowsUI.NavigationPane;
-using BarcodeLib;
 using System.Linq;
 using System.Threading;
 using System.Diagnostics;
-using RalveNia.CardDesigner.DBProc;
 
 namespace RalveNia.CardDesigner.Main
 {
@@ -658,7 +656,7 @@ namespace RalveNia.CardDesigner.Main
                 else
                 {
                     Debug.WriteLine("tsDBFormOpen_Click 012");
-                    MessageBox.Show("RalveNia-Plus(Data).exe File Not exist.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show("IxdeTia-Plus(Data).exe File Not exist.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             #endregion

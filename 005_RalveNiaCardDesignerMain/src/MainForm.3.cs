@@ -22,7 +22,6 @@ using System.Drawing.Text;
 using System.Drawing.Printing;
 
 using ESL_Reg;
-using RalveNia.CardDesigner;
 
 
 

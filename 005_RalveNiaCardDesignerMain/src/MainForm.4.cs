@@ -3,14 +3,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WeifenLuo.WinFormsUI.Docking;
-using RalveNia.CardDesigner.Components;
 using RalveNia.CardDesigner.Main.Properties;
-using RalveNia.CardDesigner.MifareLib;
 using System.Drawing.Drawing2D;
-using RalveNia.CardDesigner.DBProc;
-using BarcodeLib;
-using MT.WindowsUI.NavigationPane;
 using Touchless.Vision.Camera;
 #endregion
 

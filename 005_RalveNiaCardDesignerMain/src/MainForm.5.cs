@@ -1,12 +1,6 @@
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using RalveNia.CardDesigner;
-using RalveNia.CardDesigner.CustomControl;
-using RalveNia.CardDesigner.MifareLib;
-using MT.WindowsUI.NavigationPane;
-using WeifenLuo.WinFormsUI.Docking;
 using RalveNia.CardDesigner.Main.Properties;
-using RalveNia.CardDesigner.DBProc;
 
 #pragma warning disable 1591
 

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Security.Principal;
-using RalveNia.CardDesigner;
-using RalveNia.CardDesigner.DBProc;
 
 namespace RalveNia.CardDesigner.Main
 {
