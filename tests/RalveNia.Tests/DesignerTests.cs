@@ -227,6 +227,10 @@ namespace RalveNia.Tests
                 designer.Card.Card.IsDuplex = true;
                 document.Print();
                 Assert.Equal(2, preview.GetPreviewPageInfo().Length);
+
+                designer.Dialogs.Clear();
+                designer.Click("tsPrintPriview");
+                Assert.Equal(new[] { "PrintPreviewDialog:" }, designer.Dialogs);
             }
         }
 
