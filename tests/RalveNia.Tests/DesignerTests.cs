@@ -41,7 +41,7 @@ namespace RalveNia.Tests
             string path = CardFile(new ControlText(10, 10, 50, 20) { Text = "열린 카드" });
             using (Designer designer = new Designer())
             {
-                Assert.Contains("CertificationDlg:제품 등록", designer.Dialogs);
+                Assert.Equal("CertificationDlg:제품 등록", designer.Dialogs.First());
                 Assert.Equal("IxdeTia-PlusX (IxdeTia Card Designer 0.9.1)", designer.Form.Text);
                 Assert.Equal("New Card1", designer.Form.CardForm.Text);
                 Assert.Equal(0, Front(designer).Count);
@@ -258,11 +258,17 @@ namespace RalveNia.Tests
                 Front(designer).Add(new ControlText(0, 0, 50, 20) { FieldName = "NAME" });
                 Front(designer).Add(new ControlImage(0, 30, 50, 50) { FieldName = "PHOTO" });
                 string path = MDBDataProc.GetInstance().GetMdbPath() + "Card.mdb";
+                var creator = new RalveNia.CardDesigner.Main.Dialog.dlgDbCreator { Card = designer.Card.Card };
+                creator.Show();
+                designer.Dialogs.Clear();
+                creator.Controls.OfType<Button>().First(b => b.Text == "생성").PerformClick();
+                // Mono has no ADOX to make a new file: the dialog says so and makes nothing.
+                Assert.Equal(new[] { "MessageBoxForm:알림" }, designer.Dialogs);
+                Assert.Null(creator.MDBPath);
+
                 File.WriteAllBytes(path, new byte[0]);
                 try
                 {
-                    var creator = new RalveNia.CardDesigner.Main.Dialog.dlgDbCreator { Card = designer.Card.Card };
-                    creator.Show();
                     creator.Controls.OfType<Button>().First(b => b.Text == "생성").PerformClick();
 
                     Assert.Equal(path, creator.MDBPath);

@@ -54,7 +54,7 @@ namespace RalveNia.Tests
 
         private void CloseDialogs(object sender, EventArgs e)
         {
-            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.TopLevel && f.Visible).ToList())
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
                 Dialogs.Add(dialog.GetType().Name + ":" + dialog.Text);
                 dialog.Close();

@@ -23,8 +23,8 @@ namespace RalveNia.CardDesigner.Main.Dialog
 
             Label lblKey = new Label { Text = Common.GetText("등록키"), Location = new Point(15, 23), AutoSize = true };
             txtKey.SetBounds(90, 20, 250, 21);
-            Button cmdRegister = new Button { Text = Common.GetText("등록"), Location = new Point(184, 80) };
-            Button cmdCancel = new Button { Text = Common.GetText("취소"), Location = new Point(265, 80), DialogResult = DialogResult.Cancel };
+            Button cmdRegister = new Button { Text = Common.GetText("등록"), Location = new Point(184, 80), Size = new Size(75, 28) };
+            Button cmdCancel = new Button { Text = Common.GetText("취소"), Location = new Point(265, 80), Size = new Size(75, 28), DialogResult = DialogResult.Cancel };
             cmdRegister.Click += cmdRegister_Click;
             Controls.AddRange(new Control[] { lblKey, txtKey, cmdRegister, cmdCancel });
             AcceptButton = cmdRegister;

@@ -18,7 +18,7 @@ namespace RalveNia.CardDesigner.Main.Dialog
             MaximizeBox = MinimizeBox = false;
 
             Label lblVersion = new Label { Text = Common.GetVersion(), Location = new Point(20, 25), AutoSize = true };
-            Button cmdClose = new Button { Text = Common.GetText("닫기"), Location = new Point(225, 80), DialogResult = DialogResult.OK };
+            Button cmdClose = new Button { Text = Common.GetText("닫기"), Location = new Point(225, 80), Size = new Size(75, 28), DialogResult = DialogResult.OK };
             Controls.AddRange(new Control[] { lblVersion, cmdClose });
             AcceptButton = cmdClose;
         }

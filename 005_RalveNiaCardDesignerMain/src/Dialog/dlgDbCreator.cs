@@ -23,7 +23,7 @@ namespace RalveNia.CardDesigner.Main.Dialog
         public dlgDbCreator()
         {
             Text = Common.GetText("데이터 베이스 생성");
-            ClientSize = new Size(360, 300);
+            ClientSize = new Size(360, 305);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterParent;
             MaximizeBox = MinimizeBox = false;
@@ -32,8 +32,8 @@ namespace RalveNia.CardDesigner.Main.Dialog
             txtFileName.SetBounds(90, 15, 255, 21);
             Label lblFields = new Label { Text = Common.GetText("필드명"), Location = new Point(15, 50), AutoSize = true };
             lstFields.SetBounds(90, 50, 255, 200);
-            Button cmdCreate = new Button { Text = Common.GetText("생성"), Location = new Point(189, 262) };
-            Button cmdCancel = new Button { Text = Common.GetText("취소"), Location = new Point(270, 262), DialogResult = DialogResult.Cancel };
+            Button cmdCreate = new Button { Text = Common.GetText("생성"), Location = new Point(189, 262), Size = new Size(75, 28) };
+            Button cmdCancel = new Button { Text = Common.GetText("취소"), Location = new Point(270, 262), Size = new Size(75, 28), DialogResult = DialogResult.Cancel };
             cmdCreate.Click += cmdCreate_Click;
             Controls.AddRange(new Control[] { lblFile, txtFileName, lblFields, lstFields, cmdCreate, cmdCancel });
             CancelButton = cmdCancel;
