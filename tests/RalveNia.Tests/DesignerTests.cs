@@ -377,5 +377,32 @@ namespace RalveNia.Tests
                 Assert.DoesNotContain("card5.dnc", recent.Cast<ToolStripItem>().Select(item => item.Text));
             }
         }
+
+        [Fact]
+        public void ShowsTheAdPictureFromTheAdDatabase()
+        {
+            string ads = AppDomain.CurrentDomain.BaseDirectory + "Database.mdb";
+            File.WriteAllBytes(ads, new byte[0]);
+            MemoryStream png = new MemoryStream();
+            new System.Drawing.Bitmap(30, 10).Save(png, System.Drawing.Imaging.ImageFormat.Png);
+            MDBDataProc db = MDBDataProc.GetInstance();
+            db.ConnectionMdb(ads);
+            db.ExecuteNoneQry("CREATE TABLE tab_IMG (ID1 TEXT, IMG1 BLOB, URL1 TEXT)");
+            db.ExecuteNoneQry("INSERT INTO tab_IMG VALUES (?, ?, ?)", new object[] { "DOWN", png.ToArray(), "www.ad.example" });
+            db.DisConnectionMdb();
+            try
+            {
+                using (Designer designer = new Designer())
+                {
+                    PictureBox ad = designer.Get<PictureBox>("picAdDown");
+                    Assert.Equal(30, ad.BackgroundImage.Width);
+                    Assert.Equal("www.ad.example", ad.Tag);
+                }
+            }
+            finally
+            {
+                File.Delete(ads);
+            }
+        }
     }
 }
