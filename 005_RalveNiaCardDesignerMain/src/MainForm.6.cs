@@ -34,7 +34,7 @@ namespace RalveNia.CardDesigner.Main
             if (CardForm == null) return null;
             Func<ControlObject, bool> fits = c => types.Length == 0 || types.Contains(c.GetType());
             ControlObject last = Common.LastSelectedControl;
-            if (last != null && last.Selected && fits(last) && CardForm.UxCard.Card.SelectedControls.Contains(last)) return last;
+            if (last != null && fits(last) && CardForm.UxCard.Card.SelectedControls.Contains(last)) return last;
             return CardForm.UxCard.Card.SelectedControls.LastOrDefault(fits);
         }
 

@@ -31,12 +31,13 @@ namespace RalveNia.CardDesigner.Components.Command
         }
 
         /// <summary>
-        /// A copy that keeps the ID of its source.
+        /// A copy that keeps the ID and the lock of its source.
         /// </summary>
         protected static ControlObject CloneWithId(ControlObject control)
         {
             ControlObject copy = control.Clone();
             copy.ID = control.ID;
+            copy.Lock = control.Lock;
             return copy;
         }
     }

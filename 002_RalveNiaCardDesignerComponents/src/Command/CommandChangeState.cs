@@ -28,9 +28,7 @@ namespace RalveNia.CardDesigner.Components.Command
             List<ControlObject> copies = new List<ControlObject>();
             foreach (ControlObject control in sides.ActiveSide.Controls.Selection)
             {
-                ControlObject copy = CloneWithId(control);
-                copy.Lock = control.Lock;
-                copies.Add(copy);
+                copies.Add(CloneWithId(control));
             }
             return copies;
         }
@@ -43,7 +41,6 @@ namespace RalveNia.CardDesigner.Components.Command
                 if (Find(sides, control.ID, out sideIndex, out index))
                 {
                     ControlObject copy = CloneWithId(control);
-                    copy.Lock = control.Lock;
                     copy.Selected = sides[sideIndex].Controls[index].Selected;
                     sides[sideIndex].Controls.Replace(index, copy);
                 }
