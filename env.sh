@@ -12,10 +12,10 @@ fi
 dotnet build RalveNia.sln -nologo -v q -clp:ErrorsOnly
 if [ -z "${DISPLAY:-}" ]; then
   export DISPLAY=:77
-  if ! [ -e /tmp/.X11-unix/X77 ]; then (Xvfb :77 -screen 0 1600x1000x24 >/dev/null 2>&1 &); sleep 2; fi
+  if ! pgrep -f "Xvfb :77" >/dev/null; then (Xvfb :77 -screen 0 1600x1000x24 >/dev/null 2>&1 &); sleep 2; fi
 fi
-lpstat -r >/dev/null 2>&1 || /usr/sbin/cupsd
-for i in $(seq 40); do lpstat -r >/dev/null 2>&1 && break; sleep 0.5; done
+pgrep -x cupsd >/dev/null || /usr/sbin/cupsd
+for i in $(seq 40); do lpstat -r | grep -q "is running" && break; sleep 0.5; done
 if ! lpstat -d 2>/dev/null | grep -q PDF; then
   lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E 2>/dev/null
   lpadmin -d PDF
