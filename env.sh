@@ -16,7 +16,16 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 pgrep -x cupsd >/dev/null || /usr/sbin/cupsd
 for i in $(seq 40); do lpstat -r | grep -q "is running" && break; sleep 0.5; done
-if ! lpstat -d 2>/dev/null | grep -q PDF; then
-  lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E 2>/dev/null
-  lpadmin -d PDF
+# The card printer's only paper is a CR80 card (85.6 x 54 mm, 153 x 243 pt), named Custom: Mono
+# takes a printer's default paper from its PPD only under the PaperKind name of that size.
+if ! lpoptions -p PDF -l 2>/dev/null | grep -q '^PageSize.*\*_Custom'; then
+  card='Custom/CR80 Card'
+  sed -e '/CustomPageSize/,/HeightOffset/d' -e '/^\*\(PageSize\|PageRegion\|ImageableArea\|PaperDimension\) /d' \
+    -e "s#^\*Default\(PageSize\|PageRegion\): A4#&\n*\1 $card: \"<</PageSize[153 243]/ImagingBBox null>>setpagedevice\"#" \
+    -e "s#^\*DefaultImageableArea: A4#&\n*ImageableArea $card: \"0 0 153 243\"#" \
+    -e "s#^\*DefaultPaperDimension: A4#&\n*PaperDimension $card: \"153 243\"#" \
+    -e 's/^\(\*Default[A-Za-z]*\): A4/\1: Custom/' /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd > /tmp/cr80-card.ppd
+  lpadmin -p PDF -v cups-pdf:/ -P /tmp/cr80-card.ppd -E 2>/dev/null
 fi
+lpadmin -d PDF
+lpoptions -p PDF -o PageSize=Custom

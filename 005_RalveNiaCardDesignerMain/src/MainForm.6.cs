@@ -620,7 +620,11 @@ namespace RalveNia.CardDesigner.Main
             printDocument.DefaultPageSettings.PrinterSettings.Duplex = card.PrintDuplex;
             printDocument.DocumentName = "IxdeTia Plus Card";
             printDialog.Document = printDocument;
+            PrintController controller = printDocument.PrintController;
             if (printDialog.ShowDialog() == DialogResult.OK) printDocument.Print();
+            // Mono: its print dialog gives the document a status-dialog controller on OK, and its
+            // preview then prints through that instead of collecting pages; give back the one it had.
+            printDocument.PrintController = controller;
         }
 
         private void printDocument_BeginPrint(object sender, PrintEventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -149,6 +150,9 @@ namespace RalveNia.Tests
                 Assert.Equal(60f, a.Rectangle.X);
                 designer.Click("tsControlBack");
                 Assert.Same(b, Front(designer)[0]);
+                designer.Click("tsHeightCenter");
+                designer.Click("tsWidthCenter");
+                Assert.Equal(new[] { 168.5f, 106f }, new[] { a.Rectangle.X + 10, a.Rectangle.Y + 10 });
                 designer.Click("tsLock");
                 Assert.True(a.Lock && b.Lock);
                 designer.Click("tsRotateRight");
@@ -231,6 +235,24 @@ namespace RalveNia.Tests
                 designer.Dialogs.Clear();
                 designer.Click("tsPrintPriview");
                 Assert.Equal(new[] { "PrintPreviewDialog:" }, designer.Dialogs);
+            }
+        }
+
+        [Fact]
+        public void PreviewAfterAPrintCollectsTheSidesAndPrintsNothing()
+        {
+            using (Designer designer = new Designer())
+            {
+                designer.Card.Card.IsDuplex = true;
+                PrintDocument document = designer.Get<PrintDocument>("printDocument");
+                PrintPreviewDialog preview = designer.Get<PrintPreviewDialog>("printPreviewDialog");
+                preview.Shown += (sender, e) => preview.PrintPreviewControl.Refresh();
+                List<bool> pagesToPreview = new List<bool>();
+                document.PrintPage += (sender, e) => pagesToPreview.Add(document.PrintController.IsPreview);
+                designer.Accept = "Print";
+                designer.Call("DoPrint");
+                designer.Click("tsPrintPriview");
+                Assert.Equal(new[] { false, false, true, true }, pagesToPreview);
             }
         }
 

@@ -43,6 +43,8 @@ namespace RalveNia.Tests
         private const BindingFlags Hidden = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
         public MainForm Form;
         public List<string> Dialogs = new List<string>();
+        /// <summary>The title of a dialog to answer with its accept button instead of closing it.</summary>
+        public string Accept;
 
         public Designer(params string[] args)
         {
@@ -57,7 +59,8 @@ namespace RalveNia.Tests
             foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
                 Dialogs.Add(dialog.GetType().Name + ":" + dialog.Text);
-                dialog.Close();
+                if (dialog.Text == Accept) ((Button)dialog.AcceptButton).PerformClick();
+                else dialog.Close();
             }
         }
 
