@@ -635,6 +635,9 @@ namespace RalveNia.CardDesigner.Main
                     // The designer hides itself, and WaitForExit blocks the UI thread until the
                     // data tool closes. Only then is the window shown again.
                     this.Hide();
+                    // Mono raises a tool strip's Click while the strip holds the mouse capture (an
+                    // X pointer grab), which would keep every click from the data tool meanwhile.
+                    ((ToolStripItem)sender).Owner.Capture = false;
                     // If the card was never saved, no file exists, and the tool starts without a
                     // project.
                     if (System.IO.File.Exists(projectFileName))

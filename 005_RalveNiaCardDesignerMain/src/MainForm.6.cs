@@ -294,6 +294,8 @@ namespace RalveNia.CardDesigner.Main
             ChangeSelected(control =>
             {
                 ControlBarCodeImage barcode = (ControlBarCodeImage)control;
+                TYPE type = barcode.BarCodeType;
+                string text = barcode.Text;
                 if (cboBarcodeType.SelectedIndex >= 0) barcode.BarCodeType = (TYPE)Enum.Parse(typeof(TYPE), cboBarcodeType.Text);
                 barcode.BarCodeAlign = rdoBarcodeAlignLeft.Checked ? AlignmentPositions.LEFT : rdoBarcodeAlignRight.Checked ? AlignmentPositions.RIGHT : AlignmentPositions.CENTER;
                 barcode.LabelAlign = BarcodeLabelButtons().Where(pair => pair.Key.Checked).Select(pair => pair.Value).DefaultIfEmpty(barcode.LabelAlign).First();
@@ -304,6 +306,9 @@ namespace RalveNia.CardDesigner.Main
                 }
                 catch (ArgumentException)
                 {
+                    // A value the type refuses leaves the last good text and type, and their picture.
+                    barcode.BarCodeType = type;
+                    barcode.Text = text;
                 }
             }, typeof(ControlBarCodeImage));
         }

@@ -45,6 +45,7 @@ namespace RalveNia.Tests
                 Assert.Equal("CertificationDlg:제품 등록", designer.Dialogs.First());
                 Assert.Equal("IxdeTia-PlusX (IxdeTia Card Designer 0.9.1)", designer.Form.Text);
                 Assert.Equal("New Card1", designer.Form.CardForm.Text);
+                Assert.DoesNotContain(0, new[] { "txtAllPosX", "txtAllPosY", "txtAllPosBottom", "txtAllPosWidth", "txtAllPosHeight", "txtAllFieldName" }.Select(box => designer.Get<ToolStripTextBox>(box).Width));
                 Assert.Equal(0, Front(designer).Count);
             }
             using (Designer designer = new Designer(path))
@@ -215,6 +216,25 @@ namespace RalveNia.Tests
         }
 
         [Fact]
+        public void RefusedBarcodeValueKeepsTheLastGoodOneAndAResizeAfterItWorks()
+        {
+            using (Designer designer = new Designer())
+            {
+                ControlBarCodeImage barcode = new ControlBarCodeImage(20, 20, 150, 60) { Text = "ABC-123" };
+                Front(designer).Add(barcode);
+                designer.Card.Drag(30, 30, 30, 30);
+
+                designer.Get<ComboBox>("cboBarcodeType").SelectedItem = "EAN13";
+                designer.Get<TextBox>("txtBarcodeCont").Text = "12AB";
+                Assert.Equal(BarcodeLib.TYPE.CODE39, barcode.BarCodeType);
+                Assert.Equal("ABC-123", barcode.Text);
+
+                designer.Card.Drag(170, 80, 203, 104);
+                Assert.Equal("X: 20, Y: 20, Width: 180, Height: 80", barcode.Rectangle.ToString());
+            }
+        }
+
+        [Fact]
         public void DuplexCardPrintsFrontThenBack()
         {
             using (Designer designer = new Designer())
@@ -342,6 +362,8 @@ namespace RalveNia.Tests
         {
             string path = CardFile();
             string started = null;
+            bool? captured = null;
+            ToolStrip strip = null;
             System.Threading.Thread watcher = new System.Threading.Thread(() =>
             {
                 for (int i = 0; i < 600 && started == null; i++)
@@ -353,18 +375,22 @@ namespace RalveNia.Tests
                         try { command = File.ReadAllText(Path.Combine(dir, "cmdline")).Replace('\0', ' '); } catch (IOException) { continue; } catch (UnauthorizedAccessException) { continue; }
                         if (!command.Contains("IxdeTia-Plus(Data).exe")) continue;
                         started = command;
+                        captured = strip.Capture;
                         System.Diagnostics.Process.GetProcessById(int.Parse(Path.GetFileName(dir))).Kill();
                     }
                 }
             });
-            watcher.Start();
             using (Designer designer = new Designer(path))
             {
                 Front(designer).Add(new ControlText(0, 0, 50, 20) { FieldName = "NAME" });
+                strip = designer.Get<ToolStripButton>("tsDBFormOpen").Owner;
+                strip.Capture = true;
+                watcher.Start();
                 designer.Click("tsDBFormOpen");
                 watcher.Join();
 
                 Assert.Contains(path, started);
+                Assert.False(captured);
                 Assert.Single(Common.Load(path).Sides[0].Controls.Cast<ControlObject>());
                 Assert.True(designer.Form.Visible);
             }
