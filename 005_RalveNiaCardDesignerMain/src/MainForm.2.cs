@@ -553,8 +553,17 @@ namespace RalveNia.CardDesigner.Main
             printDocument.DefaultPageSettings.Landscape = CardForm.UxCard.Card.LandScape;
             printDocument.DefaultPageSettings.PrinterSettings.Duplex = CardForm.UxCard.Card.PrintDuplex;
             printDocument.DocumentName = "IxdeTia Plus Card";
+            // Mono: its preview sizes each page by the paper's width and height and ignores
+            // Landscape, so a landscape card previews on its paper turned; the print keeps its own.
+            PageSettings settings = printDocument.DefaultPageSettings;
+            PaperSize paper = settings.PaperSize;
+            if (settings.Landscape) settings.PaperSize = new PaperSize(paper.PaperName, paper.Height, paper.Width);
+            settings.Landscape = false;
+            DialogResult result = printPreviewDialog.ShowDialog();
+            settings.PaperSize = paper;
+            settings.Landscape = CardForm.UxCard.Card.LandScape;
 
-            if (printPreviewDialog.ShowDialog() == DialogResult.OK)
+            if (result == DialogResult.OK)
             {
                 printDocument.Print();
             }

@@ -277,19 +277,47 @@ namespace RalveNia.Tests
         }
 
         [Fact]
-        public void PrintedCardLandsAsAPdf()
+        public void PrintedDuplexLandscapeCardLandsAsAPdfOfTwoUpright242x152Pages()
         {
             string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            int before = Directory.Exists(folder) ? Directory.GetFiles(folder).Length : 0;
+            Directory.CreateDirectory(folder);
+            string[] before = Directory.GetFiles(folder);
             using (Designer designer = new Designer())
             {
+                designer.Card.Card.IsDuplex = true;
                 designer.Card.Card.Sides[0].Controls.Add(new ControlText(10, 10, 100, 30) { Text = "PDF" });
-                PrintDocument document = designer.Get<PrintDocument>("printDocument");
-                document.PrintController = new StandardPrintController();
-                document.Print();
+                designer.Card.Card.Sides[1].Controls.Add(new ControlText(10, 10, 100, 30) { Text = "뒤" });
+                designer.Accept = "Print";
+                designer.Call("DoPrint");
             }
-            for (int i = 0; i < 60 && (!Directory.Exists(folder) || Directory.GetFiles(folder).Length == before); i++) System.Threading.Thread.Sleep(500);
-            Assert.True(Directory.GetFiles(folder).Length > before);
+            string pdf = "";
+            for (int i = 0; i < 60 && !pdf.Contains("%%EOF"); i++)
+            {
+                System.Threading.Thread.Sleep(500);
+                string file = Directory.GetFiles(folder).Except(before).FirstOrDefault();
+                if (file != null) pdf = File.ReadAllText(file, System.Text.Encoding.GetEncoding("ISO-8859-1"));
+            }
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(pdf, @"/MediaBox ?\[0 0 242 152\]").Count);
+            Assert.DoesNotContain("/Rotate 90", pdf);
+        }
+
+        [Fact]
+        public void PreviewShowsLandscapeAndPortraitCardsAsTheyLie()
+        {
+            using (Designer designer = new Designer())
+            {
+                designer.Card.Card.IsDuplex = true;
+                PrintDocument document = designer.Get<PrintDocument>("printDocument");
+                PrintPreviewDialog preview = designer.Get<PrintPreviewDialog>("printPreviewDialog");
+                preview.Shown += (sender, e) => preview.PrintPreviewControl.Refresh();
+                List<bool> wide = new List<bool>();
+                document.PrintPage += (sender, e) => wide.Add(e.Graphics.VisibleClipBounds.Width > e.Graphics.VisibleClipBounds.Height);
+                designer.Click("tsPrintPriview");
+                Assert.True(document.DefaultPageSettings.Landscape);
+                designer.Click("tsCardPortrait");
+                designer.Click("tsPrintPriview");
+                Assert.Equal(new[] { true, true, false, false }, wide);
+            }
         }
 
         [Fact]
