@@ -259,7 +259,7 @@ namespace RalveNia.Tests
         }
 
         [Fact]
-        public void PreviewAfterAPrintCollectsTheSidesAndPrintsNothing()
+        public void PreviewAfterAPrintCollectsTheSidesAsTheCardLiesAndPrintsNothing()
         {
             using (Designer designer = new Designer())
             {
@@ -268,11 +268,21 @@ namespace RalveNia.Tests
                 PrintPreviewDialog preview = designer.Get<PrintPreviewDialog>("printPreviewDialog");
                 preview.Shown += (sender, e) => preview.PrintPreviewControl.Refresh();
                 List<bool> pagesToPreview = new List<bool>();
-                document.PrintPage += (sender, e) => pagesToPreview.Add(document.PrintController.IsPreview);
+                List<bool> wide = new List<bool>();
+                document.PrintPage += (sender, e) =>
+                {
+                    pagesToPreview.Add(document.PrintController.IsPreview);
+                    if (document.PrintController.IsPreview) wide.Add(e.Graphics.VisibleClipBounds.Width > e.Graphics.VisibleClipBounds.Height);
+                };
                 designer.Accept = "Print";
                 designer.Call("DoPrint");
                 designer.Click("tsPrintPriview");
                 Assert.Equal(new[] { false, false, true, true }, pagesToPreview);
+                Assert.True(document.DefaultPageSettings.Landscape);
+
+                designer.Click("tsCardPortrait");
+                designer.Click("tsPrintPriview");
+                Assert.Equal(new[] { true, true, false, false }, wide);
             }
         }
 
@@ -299,25 +309,6 @@ namespace RalveNia.Tests
             }
             Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(pdf, @"/MediaBox ?\[0 0 242 152\]").Count);
             Assert.DoesNotContain("/Rotate 90", pdf);
-        }
-
-        [Fact]
-        public void PreviewShowsLandscapeAndPortraitCardsAsTheyLie()
-        {
-            using (Designer designer = new Designer())
-            {
-                designer.Card.Card.IsDuplex = true;
-                PrintDocument document = designer.Get<PrintDocument>("printDocument");
-                PrintPreviewDialog preview = designer.Get<PrintPreviewDialog>("printPreviewDialog");
-                preview.Shown += (sender, e) => preview.PrintPreviewControl.Refresh();
-                List<bool> wide = new List<bool>();
-                document.PrintPage += (sender, e) => wide.Add(e.Graphics.VisibleClipBounds.Width > e.Graphics.VisibleClipBounds.Height);
-                designer.Click("tsPrintPriview");
-                Assert.True(document.DefaultPageSettings.Landscape);
-                designer.Click("tsCardPortrait");
-                designer.Click("tsPrintPriview");
-                Assert.Equal(new[] { true, true, false, false }, wide);
-            }
         }
 
         [Fact]
