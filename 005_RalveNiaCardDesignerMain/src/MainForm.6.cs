@@ -296,19 +296,21 @@ namespace RalveNia.CardDesigner.Main
                 ControlBarCodeImage barcode = (ControlBarCodeImage)control;
                 TYPE type = barcode.BarCodeType;
                 string text = barcode.Text;
-                if (cboBarcodeType.SelectedIndex >= 0) barcode.BarCodeType = (TYPE)Enum.Parse(typeof(TYPE), cboBarcodeType.Text);
-                barcode.BarCodeAlign = rdoBarcodeAlignLeft.Checked ? AlignmentPositions.LEFT : rdoBarcodeAlignRight.Checked ? AlignmentPositions.RIGHT : AlignmentPositions.CENTER;
-                barcode.LabelAlign = BarcodeLabelButtons().Where(pair => pair.Key.Checked).Select(pair => pair.Value).DefaultIfEmpty(barcode.LabelAlign).First();
                 try
                 {
+                    if (cboBarcodeType.SelectedIndex >= 0) barcode.BarCodeType = (TYPE)Enum.Parse(typeof(TYPE), cboBarcodeType.Text);
+                    barcode.BarCodeAlign = rdoBarcodeAlignLeft.Checked ? AlignmentPositions.LEFT : rdoBarcodeAlignRight.Checked ? AlignmentPositions.RIGHT : AlignmentPositions.CENTER;
+                    barcode.LabelAlign = BarcodeLabelButtons().Where(pair => pair.Key.Checked).Select(pair => pair.Value).DefaultIfEmpty(barcode.LabelAlign).First();
                     barcode.Text = txtBarcodeCont.Text;
                     barcode.IsVisbleLabel = chkBarcodeLabelVisible.Checked;
                 }
                 catch (ArgumentException)
                 {
                     // A value the type refuses leaves the last good text and type, and their picture.
+                    // A refused text goes back under the new type, which took the old text, then
+                    // the type goes back.
+                    if (barcode.Text != text) barcode.Text = text;
                     barcode.BarCodeType = type;
-                    barcode.Text = text;
                 }
             }, typeof(ControlBarCodeImage));
         }

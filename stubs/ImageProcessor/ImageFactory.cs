@@ -45,12 +45,14 @@ namespace ImageProcessor
                 g.RotateTransform(degrees);
                 g.DrawImage(Image, -Image.Width / 2f, -Image.Height / 2f, Image.Width, Image.Height);
             }
+            Image.Dispose();
             Image = rotated;
             return this;
         }
 
         public void Dispose()
         {
+            if (Image != null) Image.Dispose();
         }
     }
 }

@@ -7,6 +7,7 @@ using RalveNia.CardDesigner.Components.Cards;
 using RalveNia.CardDesigner.Components.Command;
 using RalveNia.CardDesigner.Components.Controls;
 using RalveNia.CardDesigner.Components.Measure;
+using RalveNia.CardDesigner.Components.Sides;
 using RalveNia.CardDesigner.Components.Static;
 using Xunit;
 
@@ -75,6 +76,37 @@ namespace RalveNia.Tests
             Assert.Equal(2, ((ControlMagnetic)controls[8]).TrackNumber);
             Assert.Equal("04", ((ControlRFIC)controls[9]).BlockNumber);
             Assert.Single(loaded.Sides[1].Controls.Cast<ControlObject>().OfType<ControlRFIC>());
+        }
+
+        [Fact]
+        public void CloneKeepsAChangedPrinterPaper()
+        {
+            Card card = new Card { PrinterPaperSize = new DSize(243f, 153f) };
+
+            Assert.Equal(card.CardPrintRectangle.ToString(), card.Clone().CardPrintRectangle.ToString());
+        }
+
+        [Fact]
+        public void PointsRectanglesAndSizesCompareWithNullAndOtherObjects()
+        {
+            DPoint point = new DPoint(1, 2), none = null;
+            DRectangle rect = new DRectangle(1, 2, 3, 4);
+            DSize size = new DSize(3, 4);
+
+            Assert.False(point == null || rect == null || size == null || point.Equals(null) || point.Equals("1, 2") || rect.Equals(size));
+            Assert.True(point != null && rect != null && size != null && none == null);
+            Assert.True(point.Equals(new DPoint(1, 2)) && rect.Equals(rect.Clone()));
+            Assert.Equal(point.GetHashCode(), new DPoint(1, 2).GetHashCode());
+        }
+
+        [Fact]
+        public void ASideAloneIsActiveEvenWhenNotMarkedSo()
+        {
+            SideCollection sides = new SideCollection();
+            sides.CreateNewSide("FrontSide", false);
+
+            Assert.Equal(0, sides.ActiveSideIndex);
+            Assert.Same(sides[0], sides.ActiveSide);
         }
 
         [Fact]

@@ -24,6 +24,8 @@ namespace RalveNia.Tests
 
             Assert.Equal("CARD42", Decode(barcode.Image));
             Assert.Equal(new Size(300, 80), barcode.Image.Size);
+            barcode.BarCodeType = BarcodeLib.TYPE.CODE128;
+            Assert.Equal(BarcodeFormat.CODE_128, new BarcodeReader().Decode((Bitmap)barcode.Image).BarcodeFormat);
             Assert.Equal("카드 디자이너 https://example.org", Decode(qr.Image));
         }
 

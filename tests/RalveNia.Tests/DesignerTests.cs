@@ -158,6 +158,9 @@ namespace RalveNia.Tests
                 Assert.True(a.Lock && b.Lock);
                 designer.Click("tsRotateRight");
                 Assert.Equal(10, a.Rotation);
+                designer.Click("tsRotateRight");
+                designer.Click("tsRotateReset");
+                Assert.Equal(new[] { 0, 0 }, new[] { a.Rotation, a.totalRotation });
                 designer.Click("tsDrawGrid");
                 Assert.True(designer.Card.Card.IsDashPoint);
                 designer.Click("tsZoomIn");

@@ -350,9 +350,10 @@ namespace RalveNia.CardDesigner.Components.Cards
             card.PrinterName = this._printerName;
             card.ReaderName = this._readerName;
             card.MDBFilePath = this._mdbFilePath;
-            // LandScape and IsDuplex go through their setters, so the print rectangle and
-            // PrintDuplex are rebuilt. The CardRectangle size cloned above is overwritten here by
-            // SetPrintPaper.
+            // PrinterPaperSize, LandScape and IsDuplex go through their setters, so the print
+            // rectangle and PrintDuplex are rebuilt. The CardRectangle size cloned above is
+            // overwritten here by SetPrintPaper.
+            card.PrinterPaperSize = this._printerPaperSize.Clone() as DSize;
             card.LandScape = this._landScape;
             card.IsDuplex = this._isDuplex;
             card.IsDashPoint = this._isDashPoint;

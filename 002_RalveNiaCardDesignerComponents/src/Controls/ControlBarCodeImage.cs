@@ -87,7 +87,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                     _isVisbleLabel = value;
                 }
                 // Regenerates the image on every assignment, even when the value has not changed.
-                _Image = MakeBarCode();
+                RebuildImage();
             }
         }
 
@@ -101,15 +101,15 @@ namespace RalveNia.CardDesigner.Components.Controls
                     value = "000000";
 
                 _text = value;
-                _Image = MakeBarCode();
+                RebuildImage();
             }
         }
 
-        public BarcodeLib.TYPE BarCodeType { get { return _barCodeType; } set { _barCodeType = value; } }
+        public BarcodeLib.TYPE BarCodeType { get { return _barCodeType; } set { _barCodeType = value; RebuildImage(); } }
 
-        public BarcodeLib.AlignmentPositions BarCodeAlign { get { return _barCodeAlign; } set { _barCodeAlign = value; } }
+        public BarcodeLib.AlignmentPositions BarCodeAlign { get { return _barCodeAlign; } set { _barCodeAlign = value; RebuildImage(); } }
 
-        public BarcodeLib.LabelPositions LabelAlign { get { return _labelAlign; } set { _labelAlign = value; } }
+        public BarcodeLib.LabelPositions LabelAlign { get { return _labelAlign; } set { _labelAlign = value; RebuildImage(); } }
 
 
         #endregion
@@ -121,7 +121,7 @@ namespace RalveNia.CardDesigner.Components.Controls
             // The image is only rebuilt once one exists. During construction this leaves the
             // setting of Text to build the first image.
             if (_Image != null)
-                _Image = MakeBarCode();
+                RebuildImage();
             
             return isSuccess;
         }
@@ -139,6 +139,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                 Pen _pen = new Pen(Color.Black, -1.0f);
 
                 g.DrawRectangle(_pen, Rectangle.X, Rectangle.Y, Rectangle.Width, Rectangle.Height);
+                _pen.Dispose();
             }
             else
             {
@@ -216,6 +217,16 @@ namespace RalveNia.CardDesigner.Components.Controls
             barCode = null;
 
             return imgBarCode;
+        }
+
+        /// <summary>
+        /// Builds the image for the current settings and disposes the one it replaces.
+        /// </summary>
+        private void RebuildImage()
+        {
+            Image old = _Image;
+            _Image = MakeBarCode();
+            if (old != null) old.Dispose();
         }
 
         public System.Drawing.Image MakeBarCode()

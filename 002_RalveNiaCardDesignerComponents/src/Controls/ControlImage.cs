@@ -70,6 +70,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                     if (string.IsNullOrEmpty(Path.GetExtension(_text)))
                     {
                         _text = string.Format("{0}.{1}", _text, Common._imageFileExtension);
+                        _fullPath = _text;
                     }
                     if (string.IsNullOrEmpty(Directory))
                     {
@@ -185,6 +186,8 @@ namespace RalveNia.CardDesigner.Components.Controls
             Region R = new Region(_rect);
             R.Transform(M);
             RectangleF bounding = R.GetBounds(g);
+            M.Dispose();
+            R.Dispose();
 
             return System.Drawing.Rectangle.Round(bounding);
         }
@@ -217,10 +220,9 @@ namespace RalveNia.CardDesigner.Components.Controls
                 imageFactory.Quality(100);
 
 
-                // totalRotation wraps to 0 at 360 or more. Values of 360 and above are not reduced
-                // modulo 360; they reset to 0.
+                // totalRotation is reduced modulo 360 at 360 or more.
                 if (this.totalRotation >= 360)
-                    this.totalRotation = 0;
+                    this.totalRotation %= 360;
                 if (this.totalRotation != 0)
                 {
                     // After Rotate the factory holds a new image, so the clone is released and
@@ -263,6 +265,7 @@ namespace RalveNia.CardDesigner.Components.Controls
 
                 //이미지를 뿌려준 후 모서리 각도만큼 하얀색으로  밖을 채운다
                 image.Dispose();
+                imageFactory.Dispose();
                 // Paints the corners outside the rounded path white, so the picture looks rounded
                 // without clipping.
                 GraphicsPath gpath = GetRoundRectPath(rect, Radius);
@@ -289,6 +292,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                         g.ExcludeClip(outer);
                         g.DrawPath(Pens.Magenta, gpath);
                         gpath.Dispose();
+                        outer.Dispose();
                     }
                     else
                     {

@@ -101,6 +101,7 @@ namespace RalveNia.CardDesigner.Components.Controls
             {
                 g.DrawString(drawstr, font, System.Drawing.Brushes.Black, Rectangle, trackform);
             }
+            trackform.Dispose();
 
         }
 

@@ -31,8 +31,8 @@ namespace RalveNia.CardDesigner.Components.Controls
 
         private int _rotation = 0;
         /// <summary>
-        /// Running sum of the ±90 steps applied by the Rotation setter. It is serialized, unlike
-        /// Rotation itself.
+        /// Running sum, in degrees, of the turns applied by the Rotation setter. It is serialized,
+        /// unlike Rotation itself.
         /// </summary>
         public int totalRotation { get; set; }
         [System.Xml.Serialization.XmlIgnore]
@@ -164,25 +164,20 @@ namespace RalveNia.CardDesigner.Components.Controls
             get { return _rotation; }
             set
             {
-                // Each change counts as one 90-degree step, chosen only by whether the new value
-                // is above or below the old one, whatever the size of the change. Setting the same
-                // value again counts as -90.
-                if (_rotation < value)
-                    this.Modi_Rotation = 90;
-                else
-                    this.Modi_Rotation = -90;
+                // Each 10 of Rotation is a quarter turn (as in Common.GetRotateType), so the
+                // change is counted in degrees. Setting the same value again counts as 0.
+                this.Modi_Rotation = (value - _rotation) * 9;
 
                 this.totalRotation += this.Modi_Rotation;
 
-                // After the branches above, Modi_Rotation is only ever 90 or -90, so this keeps it
-                // in 0..270 by turning -90 into 270.
+                // This keeps Modi_Rotation in 0..359, so -90 becomes 270.
                 if (this.Modi_Rotation >= 360)
                 {
-                    this.Modi_Rotation = 0;
+                    this.Modi_Rotation %= 360;
                 }
                 else if (this.Modi_Rotation < 0)
                 {
-                    this.Modi_Rotation = 270;
+                    this.Modi_Rotation = (this.Modi_Rotation % 360 + 360) % 360;
                 }
                 // Only one 360 is removed, so 450 becomes 90 but 800 becomes 440. Exactly 360 and
                 // -360 are stored unchanged.

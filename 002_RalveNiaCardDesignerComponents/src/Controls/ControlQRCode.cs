@@ -9,8 +9,8 @@ using RalveNia.CardDesigner.Components.Static;
 namespace RalveNia.CardDesigner.Components.Controls
 {
     /// <summary>
-    /// The QR bitmap is regenerated whenever Text is set, and Draw only scales it into the
-    /// rectangle.
+    /// The QR bitmap is regenerated whenever Text is set, and Draw scales it, turned by Rotation,
+    /// into the rectangle.
     /// </summary>
     public class ControlQRCode : ControlObject
     {
@@ -64,8 +64,10 @@ namespace RalveNia.CardDesigner.Components.Controls
                 if (string.IsNullOrEmpty(value))
                     value = "Empty";
                 base.Text = value;
-                // The previous bitmap is not disposed here when it is replaced.
+                // The previous bitmap is disposed once the new one is made.
+                Image old = _Image;
                 _Image = MakeQRCode() as Bitmap;
+                if (old != null) old.Dispose();
             }
         }
 
@@ -90,7 +92,7 @@ namespace RalveNia.CardDesigner.Components.Controls
             if (_Image != null)
 
             {
-                // Only _rotateType is updated; the bitmap is drawn without rotation.
+                // The rotation is applied to a copy, so the stored bitmap stays unrotated.
                 if (this.Rotation != 0)
                 {
                     this._rotateType = Common.GetRotateType(this.Rotation);
@@ -101,7 +103,10 @@ namespace RalveNia.CardDesigner.Components.Controls
                 {
                     this._rotateType = RotateFlipType.RotateNoneFlipNone;
                 }
-                g.DrawImage(_Image, Rectangle.X, Rectangle.Y, Rectangle.Width, Rectangle.Height);
+                Image rotated = _Image.Clone() as Image;
+                rotated.RotateFlip(this._rotateType);
+                g.DrawImage(rotated, Rectangle.X, Rectangle.Y, Rectangle.Width, Rectangle.Height);
+                rotated.Dispose();
 
 
             }
@@ -152,7 +157,10 @@ namespace RalveNia.CardDesigner.Components.Controls
             // The encoder settings are copied too, so the clone can regenerate the same code when
             // its Text changes.
             if (_Image != null)
+            {
+                control._Image.Dispose();
                 control._Image = _Image.Clone() as Bitmap;
+            }
 
             // 다시 그릴경우를 대비해서 멤버 변수도 꼭 넣어줘야한다.
             control._qrVersion = this._qrVersion;

@@ -74,6 +74,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                         , Rectangle.X, Rectangle.Top - 10, strformat);
                 }
             }
+            strformat.Dispose();
         }
 
         public override ControlObject Clone()

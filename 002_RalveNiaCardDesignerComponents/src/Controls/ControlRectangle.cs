@@ -77,6 +77,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                 var mx = new Matrix();
                 mx.RotateAt((float)this.Rotation, new PointF(b.Left + b.Width / 2, b.Top + b.Height / 2), MatrixOrder.Append);
                 path.Transform(mx);
+                mx.Dispose();
             }
 
             if (Filled)

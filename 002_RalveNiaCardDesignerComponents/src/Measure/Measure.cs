@@ -98,17 +98,18 @@ namespace RalveNia.CardDesigner.Components.Measure
         }
 
         /// <summary>
-        /// Compares coordinates only. Null operands throw NullReferenceException, and comparing
-        /// against null with == or != throws too.
+        /// Compares coordinates only. A null operand equals only null.
         /// </summary>
         public static bool operator ==(DPoint point, DPoint otherPoint)
         {
+            if (ReferenceEquals(point, null) || ReferenceEquals(otherPoint, null)) return ReferenceEquals(point, otherPoint);
             if (point.X == otherPoint.X && point.Y == otherPoint.Y) return true;
             return false;
         }
 
         public static bool operator !=(DPoint point, DPoint otherPoint)
         {
+            if (ReferenceEquals(point, null) || ReferenceEquals(otherPoint, null)) return !ReferenceEquals(point, otherPoint);
             if (point.X != otherPoint.X || point.Y != otherPoint.Y) return true;
             return false;
         }
@@ -119,20 +120,19 @@ namespace RalveNia.CardDesigner.Components.Measure
         }
 
         /// <summary>
-        /// Cast throws InvalidCastException for non-DPoint objects.
+        /// False for null and for objects that are not a DPoint.
         /// </summary>
         public override bool Equals(object obj)
         {
-            return this == (DPoint)obj;
+            return this == (obj as DPoint);
         }
 
         /// <summary>
-        /// Hash uses object identity, so two equal points can hash differently. Do not use DPoint
-        /// as a dictionary key expecting value equality.
+        /// Hash of the coordinates, so equal points hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return _x.GetHashCode() ^ _y.GetHashCode();
         }
 
         public object Clone()
@@ -405,16 +405,18 @@ namespace RalveNia.CardDesigner.Components.Measure
         }
 
         /// <summary>
-        /// Exact float comparison of already-rounded values. Null operands throw.
+        /// Exact float comparison of already-rounded values. A null operand equals only null.
         /// </summary>
         public static bool operator ==(DRectangle rect, DRectangle otherRect)
         {
+            if (ReferenceEquals(rect, null) || ReferenceEquals(otherRect, null)) return ReferenceEquals(rect, otherRect);
             if (rect.X == otherRect.X && rect.Y == otherRect.Y && rect.Width == otherRect.Width && rect.Height == otherRect.Height) return true;
             return false;
         }
 
         public static bool operator !=(DRectangle rect, DRectangle otherRect)
         {
+            if (ReferenceEquals(rect, null) || ReferenceEquals(otherRect, null)) return !ReferenceEquals(rect, otherRect);
             if (rect.X != otherRect.X || rect.Y != otherRect.Y || rect.Width != otherRect.Width || rect.Height != otherRect.Height) return true;
             return false;
         }
@@ -426,15 +428,15 @@ namespace RalveNia.CardDesigner.Components.Measure
 
         public override bool Equals(object obj)
         {
-            return this == (DRectangle)obj;
+            return this == (obj as DRectangle);
         }
 
         /// <summary>
-        /// Identity hash, inconsistent with Equals.
+        /// Hash of the location and size, consistent with Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return _location.GetHashCode() ^ _size.GetHashCode();
         }
 
         /// <summary>
@@ -533,12 +535,14 @@ namespace RalveNia.CardDesigner.Components.Measure
 
         public static bool operator ==(DSize size, DSize otherSize)
         {
+            if (ReferenceEquals(size, null) || ReferenceEquals(otherSize, null)) return ReferenceEquals(size, otherSize);
             if (size.Width == otherSize.Width && size.Height == otherSize.Height) return true;
             return false;
         }
 
         public static bool operator !=(DSize size, DSize otherSize)
         {
+            if (ReferenceEquals(size, null) || ReferenceEquals(otherSize, null)) return !ReferenceEquals(size, otherSize);
             if (size.Width != otherSize.Width || size.Height != otherSize.Height) return true;
             return false;
         }
@@ -558,15 +562,15 @@ namespace RalveNia.CardDesigner.Components.Measure
 
         public override bool Equals(object obj)
         {
-            return this == (DSize)obj;
+            return this == (obj as DSize);
         }
 
         /// <summary>
-        /// Identity hash, inconsistent with Equals.
+        /// Hash of the size, consistent with Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return _width.GetHashCode() ^ _height.GetHashCode();
         }
         public object Clone()
         {

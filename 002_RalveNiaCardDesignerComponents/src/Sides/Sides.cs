@@ -150,9 +150,8 @@ namespace RalveNia.CardDesigner.Components.Sides
         }
 
         /// <summary>
-        /// Index of the first active side. If no side is active the loop runs past the end, and any
-        /// result of 2 or more falls back to 0. With an empty list the result is 0 and ActiveSide
-        /// throws.
+        /// Index of the first active side. If no side is active the loop runs past the end, and that
+        /// result falls back to 0. With an empty list the result is 0 and ActiveSide throws.
         /// </summary>
         public int ActiveSideIndex
         {
@@ -168,7 +167,7 @@ namespace RalveNia.CardDesigner.Components.Sides
                     index++;
                 }
 
-                if (index < 2)
+                if (index < _sideList.Count)
                 {
                     return index;
                 }
