@@ -260,7 +260,7 @@ namespace RalveNia.CardDesigner.Main {
             "21",
             "22",
             "23",
-            "40",
+            "24",
             "25",
             "26",
             "27",

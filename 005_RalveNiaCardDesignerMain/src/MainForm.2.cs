@@ -687,6 +687,7 @@ namespace RalveNia.CardDesigner.Main
 
         private void tsCut_Click(object sender, EventArgs e)
         {
+            CopyControls();
             DeleteControls();
         }
 

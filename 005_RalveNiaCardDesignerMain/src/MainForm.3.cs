@@ -65,9 +65,10 @@ namespace RalveNia.CardDesigner.Main
                 sameSort.Add(temp, (int)(temp.Rectangle.Y));
             }
 
-            // Walks the controls from top to bottom. Any control that starts above the bottom edge
-            // of the one before it is pushed down to 5 units below that edge. Example: a control
-            // at Y=10 with height 20 is followed by one at Y=25, so the second moves to 35.
+            // Walks the controls from top to bottom. Any unlocked control that starts above the
+            // bottom edge of the one before it is pushed down to 5 units below that edge.
+            // Example: a control at Y=10 with height 20 is followed by one at Y=25, so the second
+            // moves to 35.
             foreach (KeyValuePair<ControlObject, int> pair in sameSort.OrderBy(r => r.Value))
             {
                 // prevY starts at 0, so the first control in Y order only sets the running bottom
@@ -78,7 +79,7 @@ namespace RalveNia.CardDesigner.Main
                 }
                 else
                 {
-                    if (pair.Key.Rectangle.Y < prevY)
+                    if (pair.Key.Rectangle.Y < prevY && !pair.Key.Lock)
                         pair.Key.Rectangle.Y = prevY + 5;
 
                     prevY = pair.Key.Rectangle.Y + pair.Key.Rectangle.Height;
@@ -348,6 +349,8 @@ namespace RalveNia.CardDesigner.Main
                 type = typeof(ControlRFIC);
             else
                 type = typeof(int);
+
+            Common.ActiveType = type;
         }
         #endregion
 
@@ -492,6 +495,7 @@ namespace RalveNia.CardDesigner.Main
             CardForm.UxCard.SetUndoManagerLayers();
 
             AddToolBarRecentFiles(strFilePath);
+            bResult = true;
 
             return bResult;
         }
@@ -743,6 +747,10 @@ namespace RalveNia.CardDesigner.Main
             {
                 PrivateFontCollection pfc;
                 FontFamily fontFamily = LoadFontFamily(fileName, out pfc);
+                // A second file of a family already listed (its bold, say) adds nothing.
+                if (m_userfont.ContainsKey(fontFamily.Name)) continue;
+                // The collection is kept, because the family belongs to it.
+                m_userfontCollections.Add(pfc);
                 m_userfont.Add(fontFamily.Name, fontFamily);
                 // Private fonts are added after the installed fonts, so the saved index still
                 // points to the same entry.

@@ -110,6 +110,10 @@ namespace RalveNia.CardDesigner.Main
         /// User fonts keyed by string; a key can appear only once in the dictionary.
         /// </summary>
         private Dictionary<string, FontFamily> m_userfont = new Dictionary<string, FontFamily>();
+        /// <summary>
+        /// The collections the user fonts belong to, kept as long as the fonts.
+        /// </summary>
+        private List<System.Drawing.Text.PrivateFontCollection> m_userfontCollections = new List<System.Drawing.Text.PrivateFontCollection>();
 
         #endregion
 

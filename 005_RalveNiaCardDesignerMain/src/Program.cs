@@ -28,6 +28,8 @@ namespace RalveNia.CardDesigner.Main
                 info.FileName = Application.ExecutablePath;
                 info.WorkingDirectory = Application.StartupPath;
                 info.Verb = "runas";
+                // The arguments go along, each quoted so that a path with spaces stays one.
+                info.Arguments = string.Join(" ", Array.ConvertAll(args, a => "\"" + a + "\""));
                 try
                 {
                     Process.Start(info);

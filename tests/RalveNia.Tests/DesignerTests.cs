@@ -9,6 +9,7 @@ using RalveNia.CardDesigner.Components.Cards;
 using RalveNia.CardDesigner.Components.Controls;
 using RalveNia.CardDesigner.Components.Static;
 using RalveNia.CardDesigner.DBProc;
+using RalveNia.CardDesigner.Main;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
@@ -40,14 +41,21 @@ namespace RalveNia.Tests
         public void StartsUnregisteredWithANewCardOrTheCardGiven()
         {
             string path = CardFile(new ControlText(10, 10, 50, 20) { Text = "열린 카드" });
+            string fonts = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "font");
+            foreach (string font in new[] { "DejaVuSerif.ttf", "DejaVuSerif-Bold.ttf" }) File.Copy("/usr/share/fonts/truetype/dejavu/" + font, Path.Combine(fonts, font), true);
             using (Designer designer = new Designer())
             {
+                ComboBox fontList = designer.Get<ComboBox>("cboTextFontList");
+                Assert.Equal(new System.Drawing.Text.InstalledFontCollection().Families.Length + 1, fontList.Items.Count);
+                Assert.Equal("DejaVu Serif", fontList.Items[fontList.Items.Count - 1]);
+                Assert.NotEqual(-1, fontList.SelectedIndex);
                 Assert.Equal("CertificationDlg:제품 등록", designer.Dialogs.First());
                 Assert.Equal("IxdeTia-PlusX (IxdeTia Card Designer 0.9.1)", designer.Form.Text);
                 Assert.Equal("New Card1", designer.Form.CardForm.Text);
                 Assert.DoesNotContain(0, new[] { "txtAllPosX", "txtAllPosY", "txtAllPosBottom", "txtAllPosWidth", "txtAllPosHeight", "txtAllFieldName" }.Select(box => designer.Get<ToolStripTextBox>(box).Width));
                 Assert.Equal(0, Front(designer).Count);
             }
+            Array.ForEach(Directory.GetFiles(fonts), File.Delete);
             using (Designer designer = new Designer(path))
             {
                 Assert.Equal(Path.GetFileName(path), designer.Form.CardForm.Text);
@@ -131,6 +139,11 @@ namespace RalveNia.Tests
                 Assert.Equal(0, Front(designer).Count);
                 designer.Click("tsUndo");
                 Assert.Equal(3, Front(designer).Count);
+
+                designer.Click("tsCut");
+                Assert.Equal(0, Front(designer).Count);
+                designer.Click("tsPaste");
+                Assert.Equal(new[] { 20f, 30f, 41f }, Front(designer).Cast<ControlObject>().Select(c => c.Rectangle.X));
             }
         }
 
