@@ -529,7 +529,17 @@ namespace RalveNia.CardDesigner.DBProc
             // connection a caller had open.
             if (ConnectionMdb(dataFile, "Admin", "YOUR_DB_PASSWORD"))
             {
-                DataTable dtRecord = ExecuteQry(query);
+                DataTable dtRecord = null;
+                try
+                {
+                    dtRecord = ExecuteQry(query);
+                }
+                catch (Exception)
+                {
+                    // A failed read still closes the file, as CreateTable does.
+                    DisConnectionMdb();
+                    throw;
+                }
                 foreach (DataRow dr in dtRecord.Rows)
                 {
                     if (dr["ID1"] != null)
