@@ -541,7 +541,7 @@ namespace RalveNia.CardDesigner.Main
             // time the designer controls are created.
             InitializeComponent();
             // Mono sizes a ToolStripTextBox by its text (an empty one is 0 px wide) and loses the
-            // designed widths (MainForm.3.Designer.cs): the position boxes keep them as their minimum.
+            // designed widths (MainForm.Designer.Window.cs): the position boxes keep them as their minimum.
             foreach (ToolStripTextBox box in new[] { txtAllPosX, txtAllPosY, txtAllPosBottom, txtAllPosWidth, txtAllPosHeight })
                 box.TextBox.MinimumSize = new Size(80, 0);
             txtAllFieldName.TextBox.MinimumSize = new Size(120, 0);
