@@ -837,18 +837,18 @@ namespace RalveNia.CardDesigner.Main
         private void CopyControls()
         {
             // Copying resets the paste offset, so the first paste lands 10 units from the source.
-            _copyedControls = CardForm.UxCard.Card.Sides.ActiveSide.Controls.GetSelectedControls();
+            _copiedControls = CardForm.UxCard.Card.Sides.ActiveSide.Controls.GetSelectedControls();
             _pasteCount = 1;
         }
 
         private void PasteControls()
         {
-            if (_copyedControls != null && _copyedControls.Count > 0)
+            if (_copiedControls != null && _copiedControls.Count > 0)
             {
                 CardForm.UxCard.Card.Sides.ActiveSide.Controls.UnselectAll();
                 ControlObject cloneControlObject = null;
 
-                foreach (ControlObject controlObject in _copyedControls)
+                foreach (ControlObject controlObject in _copiedControls)
                 {
                     cloneControlObject = controlObject.Clone();
                     // The offset grows with each paste: 10 units, then 20, then 30, and so on.
@@ -876,14 +876,14 @@ namespace RalveNia.CardDesigner.Main
             bool bResult = false;
             // The delete command is built before the deletion, so it captures the sides while the
             // controls still exist.
-            CommandDelete commadDelete = new CommandDelete(CardForm.UxCard.Card.Sides);
+            CommandDelete commandDelete = new CommandDelete(CardForm.UxCard.Card.Sides);
 
             bResult = CardForm.UxCard.Card.Sides.ActiveSide.Controls.DeleteSelection();
             // Nothing is recorded or redrawn when there was no selection to delete.
             if (bResult)
             {
                 CardForm.UxCard.Refresh();
-                CardForm.UxCard.AddCommandToHistory(commadDelete);
+                CardForm.UxCard.AddCommandToHistory(commandDelete);
             }
             return bResult;
         }
@@ -1058,8 +1058,8 @@ namespace RalveNia.CardDesigner.Main
                 tsPrintFaceDuplex.Checked = CardForm.UxCard.Card.IsDuplex;
                 tsPrintFaceSimple.Checked = !CardForm.UxCard.Card.IsDuplex;
 
-                tsPrinttFaceLabel.Text = CardForm.UxCard.Card.IsDuplex ? "양면인쇄" : "단면인쇄";
-                tsPrinttFaceLabel.Text = Common.GetText(tsPrinttFaceLabel.Text);
+                tsPrintFaceLabel.Text = CardForm.UxCard.Card.IsDuplex ? "양면인쇄" : "단면인쇄";
+                tsPrintFaceLabel.Text = Common.GetText(tsPrintFaceLabel.Text);
             }
 
 

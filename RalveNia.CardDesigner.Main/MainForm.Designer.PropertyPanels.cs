@@ -31,92 +31,92 @@ namespace RalveNia.CardDesigner.Main {
             this.chkBarcodeLabelVisible.UseVisualStyleBackColor = true;
             this.chkBarcodeLabelVisible.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
             // 
-            // grpBarcodeLabelAlgin
+            // grpBarcodeLabelAlign
             // 
-            this.grpBarcodeLabelAlgin.Controls.Add(this.rdoBarcodeLabelAlginBottomCenter);
-            this.grpBarcodeLabelAlgin.Controls.Add(this.rdoBarcodeLabelAlginBottomLeft);
-            this.grpBarcodeLabelAlgin.Controls.Add(this.rdoBarcodeLabelAlginBottomRight);
-            this.grpBarcodeLabelAlgin.Controls.Add(this.rdoBarcodeLabelAlginTopRight);
-            this.grpBarcodeLabelAlgin.Controls.Add(this.rdoBarcodeLabelAlginTopLeft);
-            this.grpBarcodeLabelAlgin.Controls.Add(this.rdoBarcodeLabelAlginTopCenter);
-            this.grpBarcodeLabelAlgin.Location = new System.Drawing.Point(3, 165);
-            this.grpBarcodeLabelAlgin.Name = "grpBarcodeLabelAlgin";
-            this.grpBarcodeLabelAlgin.Size = new System.Drawing.Size(200, 84);
-            this.grpBarcodeLabelAlgin.TabIndex = 6;
-            this.grpBarcodeLabelAlgin.TabStop = false;
-            this.grpBarcodeLabelAlgin.Text = "라벨위치";
+            this.grpBarcodeLabelAlign.Controls.Add(this.rdoBarcodeLabelAlignBottomCenter);
+            this.grpBarcodeLabelAlign.Controls.Add(this.rdoBarcodeLabelAlignBottomLeft);
+            this.grpBarcodeLabelAlign.Controls.Add(this.rdoBarcodeLabelAlignBottomRight);
+            this.grpBarcodeLabelAlign.Controls.Add(this.rdoBarcodeLabelAlignTopRight);
+            this.grpBarcodeLabelAlign.Controls.Add(this.rdoBarcodeLabelAlignTopLeft);
+            this.grpBarcodeLabelAlign.Controls.Add(this.rdoBarcodeLabelAlignTopCenter);
+            this.grpBarcodeLabelAlign.Location = new System.Drawing.Point(3, 165);
+            this.grpBarcodeLabelAlign.Name = "grpBarcodeLabelAlign";
+            this.grpBarcodeLabelAlign.Size = new System.Drawing.Size(200, 84);
+            this.grpBarcodeLabelAlign.TabIndex = 6;
+            this.grpBarcodeLabelAlign.TabStop = false;
+            this.grpBarcodeLabelAlign.Text = "라벨위치";
             // 
-            // rdoBarcodeLabelAlginBottomCenter
+            // rdoBarcodeLabelAlignBottomCenter
             // 
-            this.rdoBarcodeLabelAlginBottomCenter.Appearance = System.Windows.Forms.Appearance.Button;
-            this.rdoBarcodeLabelAlginBottomCenter.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.rdoBarcodeLabelAlginBottomCenter.Checked = true;
-            this.rdoBarcodeLabelAlginBottomCenter.Location = new System.Drawing.Point(87, 51);
-            this.rdoBarcodeLabelAlginBottomCenter.Margin = new System.Windows.Forms.Padding(0);
-            this.rdoBarcodeLabelAlginBottomCenter.Name = "rdoBarcodeLabelAlginBottomCenter";
-            this.rdoBarcodeLabelAlginBottomCenter.Size = new System.Drawing.Size(26, 26);
-            this.rdoBarcodeLabelAlginBottomCenter.TabIndex = 5;
-            this.rdoBarcodeLabelAlginBottomCenter.TabStop = true;
-            this.rdoBarcodeLabelAlginBottomCenter.Text = " ";
-            this.rdoBarcodeLabelAlginBottomCenter.UseVisualStyleBackColor = true;
-            this.rdoBarcodeLabelAlginBottomCenter.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
+            this.rdoBarcodeLabelAlignBottomCenter.Appearance = System.Windows.Forms.Appearance.Button;
+            this.rdoBarcodeLabelAlignBottomCenter.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.rdoBarcodeLabelAlignBottomCenter.Checked = true;
+            this.rdoBarcodeLabelAlignBottomCenter.Location = new System.Drawing.Point(87, 51);
+            this.rdoBarcodeLabelAlignBottomCenter.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoBarcodeLabelAlignBottomCenter.Name = "rdoBarcodeLabelAlignBottomCenter";
+            this.rdoBarcodeLabelAlignBottomCenter.Size = new System.Drawing.Size(26, 26);
+            this.rdoBarcodeLabelAlignBottomCenter.TabIndex = 5;
+            this.rdoBarcodeLabelAlignBottomCenter.TabStop = true;
+            this.rdoBarcodeLabelAlignBottomCenter.Text = " ";
+            this.rdoBarcodeLabelAlignBottomCenter.UseVisualStyleBackColor = true;
+            this.rdoBarcodeLabelAlignBottomCenter.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
             // 
-            // rdoBarcodeLabelAlginBottomLeft
+            // rdoBarcodeLabelAlignBottomLeft
             // 
-            this.rdoBarcodeLabelAlginBottomLeft.Appearance = System.Windows.Forms.Appearance.Button;
-            this.rdoBarcodeLabelAlginBottomLeft.Location = new System.Drawing.Point(49, 51);
-            this.rdoBarcodeLabelAlginBottomLeft.Name = "rdoBarcodeLabelAlginBottomLeft";
-            this.rdoBarcodeLabelAlginBottomLeft.Size = new System.Drawing.Size(26, 26);
-            this.rdoBarcodeLabelAlginBottomLeft.TabIndex = 4;
-            this.rdoBarcodeLabelAlginBottomLeft.Text = " ";
-            this.rdoBarcodeLabelAlginBottomLeft.UseVisualStyleBackColor = true;
-            this.rdoBarcodeLabelAlginBottomLeft.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
+            this.rdoBarcodeLabelAlignBottomLeft.Appearance = System.Windows.Forms.Appearance.Button;
+            this.rdoBarcodeLabelAlignBottomLeft.Location = new System.Drawing.Point(49, 51);
+            this.rdoBarcodeLabelAlignBottomLeft.Name = "rdoBarcodeLabelAlignBottomLeft";
+            this.rdoBarcodeLabelAlignBottomLeft.Size = new System.Drawing.Size(26, 26);
+            this.rdoBarcodeLabelAlignBottomLeft.TabIndex = 4;
+            this.rdoBarcodeLabelAlignBottomLeft.Text = " ";
+            this.rdoBarcodeLabelAlignBottomLeft.UseVisualStyleBackColor = true;
+            this.rdoBarcodeLabelAlignBottomLeft.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
             // 
-            // rdoBarcodeLabelAlginBottomRight
+            // rdoBarcodeLabelAlignBottomRight
             // 
-            this.rdoBarcodeLabelAlginBottomRight.Appearance = System.Windows.Forms.Appearance.Button;
-            this.rdoBarcodeLabelAlginBottomRight.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.rdoBarcodeLabelAlginBottomRight.Location = new System.Drawing.Point(125, 51);
-            this.rdoBarcodeLabelAlginBottomRight.Margin = new System.Windows.Forms.Padding(0);
-            this.rdoBarcodeLabelAlginBottomRight.Name = "rdoBarcodeLabelAlginBottomRight";
-            this.rdoBarcodeLabelAlginBottomRight.Size = new System.Drawing.Size(26, 26);
-            this.rdoBarcodeLabelAlginBottomRight.TabIndex = 3;
-            this.rdoBarcodeLabelAlginBottomRight.Text = " ";
-            this.rdoBarcodeLabelAlginBottomRight.UseVisualStyleBackColor = true;
-            this.rdoBarcodeLabelAlginBottomRight.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
+            this.rdoBarcodeLabelAlignBottomRight.Appearance = System.Windows.Forms.Appearance.Button;
+            this.rdoBarcodeLabelAlignBottomRight.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.rdoBarcodeLabelAlignBottomRight.Location = new System.Drawing.Point(125, 51);
+            this.rdoBarcodeLabelAlignBottomRight.Margin = new System.Windows.Forms.Padding(0);
+            this.rdoBarcodeLabelAlignBottomRight.Name = "rdoBarcodeLabelAlignBottomRight";
+            this.rdoBarcodeLabelAlignBottomRight.Size = new System.Drawing.Size(26, 26);
+            this.rdoBarcodeLabelAlignBottomRight.TabIndex = 3;
+            this.rdoBarcodeLabelAlignBottomRight.Text = " ";
+            this.rdoBarcodeLabelAlignBottomRight.UseVisualStyleBackColor = true;
+            this.rdoBarcodeLabelAlignBottomRight.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
             // 
-            // rdoBarcodeLabelAlginTopRight
+            // rdoBarcodeLabelAlignTopRight
             // 
-            this.rdoBarcodeLabelAlginTopRight.Appearance = System.Windows.Forms.Appearance.Button;
-            this.rdoBarcodeLabelAlginTopRight.Location = new System.Drawing.Point(125, 16);
-            this.rdoBarcodeLabelAlginTopRight.Name = "rdoBarcodeLabelAlginTopRight";
-            this.rdoBarcodeLabelAlginTopRight.Size = new System.Drawing.Size(26, 26);
-            this.rdoBarcodeLabelAlginTopRight.TabIndex = 2;
-            this.rdoBarcodeLabelAlginTopRight.Text = " ";
-            this.rdoBarcodeLabelAlginTopRight.UseVisualStyleBackColor = true;
-            this.rdoBarcodeLabelAlginTopRight.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
+            this.rdoBarcodeLabelAlignTopRight.Appearance = System.Windows.Forms.Appearance.Button;
+            this.rdoBarcodeLabelAlignTopRight.Location = new System.Drawing.Point(125, 16);
+            this.rdoBarcodeLabelAlignTopRight.Name = "rdoBarcodeLabelAlignTopRight";
+            this.rdoBarcodeLabelAlignTopRight.Size = new System.Drawing.Size(26, 26);
+            this.rdoBarcodeLabelAlignTopRight.TabIndex = 2;
+            this.rdoBarcodeLabelAlignTopRight.Text = " ";
+            this.rdoBarcodeLabelAlignTopRight.UseVisualStyleBackColor = true;
+            this.rdoBarcodeLabelAlignTopRight.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
             // 
-            // rdoBarcodeLabelAlginTopLeft
+            // rdoBarcodeLabelAlignTopLeft
             // 
-            this.rdoBarcodeLabelAlginTopLeft.Appearance = System.Windows.Forms.Appearance.Button;
-            this.rdoBarcodeLabelAlginTopLeft.Location = new System.Drawing.Point(49, 16);
-            this.rdoBarcodeLabelAlginTopLeft.Name = "rdoBarcodeLabelAlginTopLeft";
-            this.rdoBarcodeLabelAlginTopLeft.Size = new System.Drawing.Size(26, 26);
-            this.rdoBarcodeLabelAlginTopLeft.TabIndex = 0;
-            this.rdoBarcodeLabelAlginTopLeft.Text = " ";
-            this.rdoBarcodeLabelAlginTopLeft.UseVisualStyleBackColor = true;
-            this.rdoBarcodeLabelAlginTopLeft.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
+            this.rdoBarcodeLabelAlignTopLeft.Appearance = System.Windows.Forms.Appearance.Button;
+            this.rdoBarcodeLabelAlignTopLeft.Location = new System.Drawing.Point(49, 16);
+            this.rdoBarcodeLabelAlignTopLeft.Name = "rdoBarcodeLabelAlignTopLeft";
+            this.rdoBarcodeLabelAlignTopLeft.Size = new System.Drawing.Size(26, 26);
+            this.rdoBarcodeLabelAlignTopLeft.TabIndex = 0;
+            this.rdoBarcodeLabelAlignTopLeft.Text = " ";
+            this.rdoBarcodeLabelAlignTopLeft.UseVisualStyleBackColor = true;
+            this.rdoBarcodeLabelAlignTopLeft.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
             // 
-            // rdoBarcodeLabelAlginTopCenter
+            // rdoBarcodeLabelAlignTopCenter
             // 
-            this.rdoBarcodeLabelAlginTopCenter.Appearance = System.Windows.Forms.Appearance.Button;
-            this.rdoBarcodeLabelAlginTopCenter.Location = new System.Drawing.Point(87, 16);
-            this.rdoBarcodeLabelAlginTopCenter.Name = "rdoBarcodeLabelAlginTopCenter";
-            this.rdoBarcodeLabelAlginTopCenter.Size = new System.Drawing.Size(26, 26);
-            this.rdoBarcodeLabelAlginTopCenter.TabIndex = 1;
-            this.rdoBarcodeLabelAlginTopCenter.Text = " ";
-            this.rdoBarcodeLabelAlginTopCenter.UseVisualStyleBackColor = true;
-            this.rdoBarcodeLabelAlginTopCenter.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
+            this.rdoBarcodeLabelAlignTopCenter.Appearance = System.Windows.Forms.Appearance.Button;
+            this.rdoBarcodeLabelAlignTopCenter.Location = new System.Drawing.Point(87, 16);
+            this.rdoBarcodeLabelAlignTopCenter.Name = "rdoBarcodeLabelAlignTopCenter";
+            this.rdoBarcodeLabelAlignTopCenter.Size = new System.Drawing.Size(26, 26);
+            this.rdoBarcodeLabelAlignTopCenter.TabIndex = 1;
+            this.rdoBarcodeLabelAlignTopCenter.Text = " ";
+            this.rdoBarcodeLabelAlignTopCenter.UseVisualStyleBackColor = true;
+            this.rdoBarcodeLabelAlignTopCenter.Click += new System.EventHandler(this.ControlBarcodeImage_Changed);
             // 
             // tabPage4
             // 

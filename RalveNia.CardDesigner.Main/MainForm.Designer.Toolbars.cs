@@ -19,11 +19,11 @@ namespace RalveNia.CardDesigner.Main
 		private void InitializeComponentPart2()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
-			this.tsControlFron.ImageTransparentColor = System.Drawing.Color.Magenta;
-			this.tsControlFron.Name = "tsControlFron";
-			this.tsControlFron.Size = new System.Drawing.Size(38, 38);
-			this.tsControlFron.Text = "맨위로";
-			this.tsControlFron.Click += new System.EventHandler(this.tsControlFront_Click);
+			this.tsControlFront.ImageTransparentColor = System.Drawing.Color.Magenta;
+			this.tsControlFront.Name = "tsControlFront";
+			this.tsControlFront.Size = new System.Drawing.Size(38, 38);
+			this.tsControlFront.Text = "맨위로";
+			this.tsControlFront.Click += new System.EventHandler(this.tsControlFront_Click);
 			// 
 			// tsControlBack
 			// 
@@ -182,7 +182,7 @@ namespace RalveNia.CardDesigner.Main
             this.tsCardPortrait,
             this.toolStripSeparator11,
             this.tsPrintFace,
-            this.tsPrinttFaceLabel,
+            this.tsPrintFaceLabel,
             this.toolStripSeparator12});
 			this.toolStripTop2.Location = new System.Drawing.Point(0, 64);
 			this.toolStripTop2.Name = "toolStripTop2";
@@ -300,13 +300,13 @@ namespace RalveNia.CardDesigner.Main
 			this.tsPrintFaceDuplex.Text = "양면";
 			this.tsPrintFaceDuplex.Click += new System.EventHandler(this.tsPrintFaceDuplex_Click);
 			// 
-			// tsPrinttFaceLabel
+			// tsPrintFaceLabel
 			// 
-			this.tsPrinttFaceLabel.AutoSize = false;
-			this.tsPrinttFaceLabel.ForeColor = System.Drawing.Color.Blue;
-			this.tsPrinttFaceLabel.Name = "tsPrinttFaceLabel";
-			this.tsPrinttFaceLabel.Size = new System.Drawing.Size(75, 38);
-			this.tsPrinttFaceLabel.Text = "단면인쇄";
+			this.tsPrintFaceLabel.AutoSize = false;
+			this.tsPrintFaceLabel.ForeColor = System.Drawing.Color.Blue;
+			this.tsPrintFaceLabel.Name = "tsPrintFaceLabel";
+			this.tsPrintFaceLabel.Size = new System.Drawing.Size(75, 38);
+			this.tsPrintFaceLabel.Text = "단면인쇄";
 			// 
 			// toolStripSeparator12
 			// 
@@ -615,7 +615,7 @@ namespace RalveNia.CardDesigner.Main
 			// 
 			// groupBox2
 			// 
-			this.groupBox2.Controls.Add(this.chkTextFontCancleLine);
+			this.groupBox2.Controls.Add(this.chkTextFontStrikeout);
 			this.groupBox2.Controls.Add(this.chkTextFontUnderLine);
 			this.groupBox2.Controls.Add(this.chkTextFontBold);
 			this.groupBox2.Controls.Add(this.chkTextFontItalic);
@@ -626,19 +626,19 @@ namespace RalveNia.CardDesigner.Main
 			this.groupBox2.TabStop = false;
 			this.groupBox2.Text = "글꼴";
 			// 
-			// chkTextFontCancleLine
+			// chkTextFontStrikeout
 			// 
-			this.chkTextFontCancleLine.Appearance = System.Windows.Forms.Appearance.Button;
-			this.chkTextFontCancleLine.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-			this.chkTextFontCancleLine.Image = global::RalveNia.CardDesigner.Main.Properties.Resources._1312855613_font_strokethrough;
-			this.chkTextFontCancleLine.Location = new System.Drawing.Point(144, 17);
-			this.chkTextFontCancleLine.Margin = new System.Windows.Forms.Padding(0);
-			this.chkTextFontCancleLine.Name = "chkTextFontCancleLine";
-			this.chkTextFontCancleLine.Size = new System.Drawing.Size(26, 26);
-			this.chkTextFontCancleLine.TabIndex = 3;
-			this.chkTextFontCancleLine.Text = " ";
-			this.chkTextFontCancleLine.UseVisualStyleBackColor = true;
-			this.chkTextFontCancleLine.CheckedChanged += new System.EventHandler(this.ControlText_Changed);
+			this.chkTextFontStrikeout.Appearance = System.Windows.Forms.Appearance.Button;
+			this.chkTextFontStrikeout.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+			this.chkTextFontStrikeout.Image = global::RalveNia.CardDesigner.Main.Properties.Resources._1312855613_font_strokethrough;
+			this.chkTextFontStrikeout.Location = new System.Drawing.Point(144, 17);
+			this.chkTextFontStrikeout.Margin = new System.Windows.Forms.Padding(0);
+			this.chkTextFontStrikeout.Name = "chkTextFontStrikeout";
+			this.chkTextFontStrikeout.Size = new System.Drawing.Size(26, 26);
+			this.chkTextFontStrikeout.TabIndex = 3;
+			this.chkTextFontStrikeout.Text = " ";
+			this.chkTextFontStrikeout.UseVisualStyleBackColor = true;
+			this.chkTextFontStrikeout.CheckedChanged += new System.EventHandler(this.ControlText_Changed);
 			// 
 			// chkTextFontUnderLine
 			// 
@@ -1198,22 +1198,22 @@ namespace RalveNia.CardDesigner.Main
 			// 
 			// panel1
 			// 
-			this.panel1.Controls.Add(this.cboImgDefaultExtention2);
+			this.panel1.Controls.Add(this.cboImgDefaultExtension2);
 			this.panel1.Controls.Add(this.label44);
 			this.panel1.Location = new System.Drawing.Point(3, 409);
 			this.panel1.Name = "panel1";
 			this.panel1.Size = new System.Drawing.Size(210, 51);
 			this.panel1.TabIndex = 15;
 			// 
-			// cboImgDefaultExtention2
+			// cboImgDefaultExtension2
 			// 
-			this.cboImgDefaultExtention2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cboImgDefaultExtention2.FormattingEnabled = true;
-			this.cboImgDefaultExtention2.Location = new System.Drawing.Point(5, 25);
-			this.cboImgDefaultExtention2.Name = "cboImgDefaultExtention2";
-			this.cboImgDefaultExtention2.Size = new System.Drawing.Size(156, _recentFilesLimit);
-			this.cboImgDefaultExtention2.TabIndex = 2;
-			this.cboImgDefaultExtention2.SelectedIndexChanged += new System.EventHandler(this.CardValue_Changed);
+			this.cboImgDefaultExtension2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.cboImgDefaultExtension2.FormattingEnabled = true;
+			this.cboImgDefaultExtension2.Location = new System.Drawing.Point(5, 25);
+			this.cboImgDefaultExtension2.Name = "cboImgDefaultExtension2";
+			this.cboImgDefaultExtension2.Size = new System.Drawing.Size(156, _recentFilesLimit);
+			this.cboImgDefaultExtension2.TabIndex = 2;
+			this.cboImgDefaultExtension2.SelectedIndexChanged += new System.EventHandler(this.CardValue_Changed);
 			// 
 			// label44
 			// 
@@ -1242,7 +1242,7 @@ namespace RalveNia.CardDesigner.Main
 			this.fpBarcode.Controls.Add(this.panel12);
 			this.fpBarcode.Controls.Add(this.groupBox6);
 			this.fpBarcode.Controls.Add(this.panel14);
-			this.fpBarcode.Controls.Add(this.grpBarcodeLabelAlgin);
+			this.fpBarcode.Controls.Add(this.grpBarcodeLabelAlign);
 			this.fpBarcode.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
 			this.fpBarcode.Location = new System.Drawing.Point(25, 25);
 			this.fpBarcode.Name = "fpBarcode";

@@ -101,7 +101,7 @@ namespace RalveNia.CardDesigner.Main
             // 
             // panel2
             // 
-            this.panel2.Controls.Add(this.cboImgDefaultExtention);
+            this.panel2.Controls.Add(this.cboImgDefaultExtension);
             this.panel2.Controls.Add(this.label19);
             this.panel2.Location = new System.Drawing.Point(3, 165);
             this.panel2.Name = "panel2";
@@ -109,14 +109,14 @@ namespace RalveNia.CardDesigner.Main
             this.panel2.TabIndex = 1;
             this.panel2.Visible = false;
             // 
-            // cboImgDefaultExtention
+            // cboImgDefaultExtension
             // 
-            this.cboImgDefaultExtention.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cboImgDefaultExtention.FormattingEnabled = true;
-            this.cboImgDefaultExtention.Location = new System.Drawing.Point(5, 25);
-            this.cboImgDefaultExtention.Name = "cboImgDefaultExtention";
-            this.cboImgDefaultExtention.Size = new System.Drawing.Size(156, 20);
-            this.cboImgDefaultExtention.TabIndex = 2;
+            this.cboImgDefaultExtension.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboImgDefaultExtension.FormattingEnabled = true;
+            this.cboImgDefaultExtension.Location = new System.Drawing.Point(5, 25);
+            this.cboImgDefaultExtension.Name = "cboImgDefaultExtension";
+            this.cboImgDefaultExtension.Size = new System.Drawing.Size(156, 20);
+            this.cboImgDefaultExtension.TabIndex = 2;
             // 
             // label19
             // 
@@ -661,7 +661,7 @@ namespace RalveNia.CardDesigner.Main
             this.groupBox6.ResumeLayout(false);
             this.panel14.ResumeLayout(false);
             this.panel14.PerformLayout();
-            this.grpBarcodeLabelAlgin.ResumeLayout(false);
+            this.grpBarcodeLabelAlign.ResumeLayout(false);
             this.tabPage4.ResumeLayout(false);
             this.fpQRCode.ResumeLayout(false);
             this.panel13.ResumeLayout(false);

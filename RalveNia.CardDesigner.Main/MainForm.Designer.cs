@@ -58,7 +58,7 @@ namespace RalveNia.CardDesigner.Main
             this.mnuRFID = new System.Windows.Forms.ToolStripMenuItem();
             this.옵션ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuLock = new System.Windows.Forms.ToolStripMenuItem();
-            this.mnuMonun = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuDrawGrid = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuControlSame = new System.Windows.Forms.ToolStripMenuItem();
             this.languageToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.kORToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -74,7 +74,7 @@ namespace RalveNia.CardDesigner.Main
             this.tsSaveAs = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.tsPrint = new System.Windows.Forms.ToolStripButton();
-            this.tsPrintPriview = new System.Windows.Forms.ToolStripButton();
+            this.tsPrintPreview = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator9 = new System.Windows.Forms.ToolStripSeparator();
             this.tsDBFormOpen = new System.Windows.Forms.ToolStripButton();
             this.tsEnviron = new System.Windows.Forms.ToolStripButton();
@@ -95,7 +95,7 @@ namespace RalveNia.CardDesigner.Main
             this.tsRotateRight = new System.Windows.Forms.ToolStripButton();
             this.tsRotateReset = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
-            this.tsControlFron = new System.Windows.Forms.ToolStripButton();
+            this.tsControlFront = new System.Windows.Forms.ToolStripButton();
             this.tsControlBack = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
             this.tsSortTop = new System.Windows.Forms.ToolStripButton();
@@ -121,7 +121,7 @@ namespace RalveNia.CardDesigner.Main
             this.tsPrintFace = new System.Windows.Forms.ToolStripDropDownButton();
             this.tsPrintFaceSimple = new System.Windows.Forms.ToolStripMenuItem();
             this.tsPrintFaceDuplex = new System.Windows.Forms.ToolStripMenuItem();
-            this.tsPrinttFaceLabel = new System.Windows.Forms.ToolStripLabel();
+            this.tsPrintFaceLabel = new System.Windows.Forms.ToolStripLabel();
             this.toolStripSeparator12 = new System.Windows.Forms.ToolStripSeparator();
             this.statusStrip = new System.Windows.Forms.StatusStrip();
             this.toolStripLeft = new System.Windows.Forms.ToolStrip();
@@ -150,7 +150,7 @@ namespace RalveNia.CardDesigner.Main
             this.cboTextFontSize = new System.Windows.Forms.ComboBox();
             this.label3 = new System.Windows.Forms.Label();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.chkTextFontCancleLine = new System.Windows.Forms.CheckBox();
+            this.chkTextFontStrikeout = new System.Windows.Forms.CheckBox();
             this.chkTextFontUnderLine = new System.Windows.Forms.CheckBox();
             this.chkTextFontBold = new System.Windows.Forms.CheckBox();
             this.chkTextFontItalic = new System.Windows.Forms.CheckBox();
@@ -203,7 +203,7 @@ namespace RalveNia.CardDesigner.Main
             this.label34 = new System.Windows.Forms.Label();
             this.trackImgRound = new System.Windows.Forms.TrackBar();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.cboImgDefaultExtention2 = new System.Windows.Forms.ComboBox();
+            this.cboImgDefaultExtension2 = new System.Windows.Forms.ComboBox();
             this.label44 = new System.Windows.Forms.Label();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.fpBarcode = new System.Windows.Forms.FlowLayoutPanel();
@@ -219,13 +219,13 @@ namespace RalveNia.CardDesigner.Main
             this.rdoBarcodeAlignLeft = new System.Windows.Forms.RadioButton();
             this.panel14 = new System.Windows.Forms.Panel();
             this.chkBarcodeLabelVisible = new System.Windows.Forms.CheckBox();
-            this.grpBarcodeLabelAlgin = new System.Windows.Forms.GroupBox();
-            this.rdoBarcodeLabelAlginBottomCenter = new System.Windows.Forms.RadioButton();
-            this.rdoBarcodeLabelAlginBottomLeft = new System.Windows.Forms.RadioButton();
-            this.rdoBarcodeLabelAlginBottomRight = new System.Windows.Forms.RadioButton();
-            this.rdoBarcodeLabelAlginTopRight = new System.Windows.Forms.RadioButton();
-            this.rdoBarcodeLabelAlginTopLeft = new System.Windows.Forms.RadioButton();
-            this.rdoBarcodeLabelAlginTopCenter = new System.Windows.Forms.RadioButton();
+            this.grpBarcodeLabelAlign = new System.Windows.Forms.GroupBox();
+            this.rdoBarcodeLabelAlignBottomCenter = new System.Windows.Forms.RadioButton();
+            this.rdoBarcodeLabelAlignBottomLeft = new System.Windows.Forms.RadioButton();
+            this.rdoBarcodeLabelAlignBottomRight = new System.Windows.Forms.RadioButton();
+            this.rdoBarcodeLabelAlignTopRight = new System.Windows.Forms.RadioButton();
+            this.rdoBarcodeLabelAlignTopLeft = new System.Windows.Forms.RadioButton();
+            this.rdoBarcodeLabelAlignTopCenter = new System.Windows.Forms.RadioButton();
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.fpQRCode = new System.Windows.Forms.FlowLayoutPanel();
             this.panel13 = new System.Windows.Forms.Panel();
@@ -350,7 +350,7 @@ namespace RalveNia.CardDesigner.Main
             this.txtMDBFilePath = new System.Windows.Forms.TextBox();
             this.label20 = new System.Windows.Forms.Label();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.cboImgDefaultExtention = new System.Windows.Forms.ComboBox();
+            this.cboImgDefaultExtension = new System.Windows.Forms.ComboBox();
             this.label19 = new System.Windows.Forms.Label();
             this.toolStripTop3 = new System.Windows.Forms.ToolStrip();
             this.tslPosX = new System.Windows.Forms.ToolStripLabel();
@@ -413,7 +413,7 @@ namespace RalveNia.CardDesigner.Main
             this.panel12.SuspendLayout();
             this.groupBox6.SuspendLayout();
             this.panel14.SuspendLayout();
-            this.grpBarcodeLabelAlgin.SuspendLayout();
+            this.grpBarcodeLabelAlign.SuspendLayout();
             this.tabPage4.SuspendLayout();
             this.fpQRCode.SuspendLayout();
             this.panel13.SuspendLayout();
@@ -548,7 +548,7 @@ namespace RalveNia.CardDesigner.Main
             this.mnuPrintPreView.Name = "mnuPrintPreView";
             this.mnuPrintPreView.Size = new System.Drawing.Size(206, 22);
             this.mnuPrintPreView.Text = "인쇄 미리보기";
-            this.mnuPrintPreView.Click += new System.EventHandler(this.tsPrintPriview_Click);
+            this.mnuPrintPreView.Click += new System.EventHandler(this.tsPrintPreview_Click);
             // 
             // toolStripSeparator18
             // 
@@ -873,7 +873,7 @@ namespace RalveNia.CardDesigner.Main
             // 
             this.옵션ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuLock,
-            this.mnuMonun,
+            this.mnuDrawGrid,
             this.mnuControlSame});
             this.옵션ToolStripMenuItem.Name = "옵션ToolStripMenuItem";
             this.옵션ToolStripMenuItem.Size = new System.Drawing.Size(43, 20);
@@ -886,12 +886,12 @@ namespace RalveNia.CardDesigner.Main
             this.mnuLock.Text = "잠금";
             this.mnuLock.Click += new System.EventHandler(this.tsLock_Click);
             // 
-            // mnuMonun
+            // mnuDrawGrid
             // 
-            this.mnuMonun.Name = "mnuMonun";
-            this.mnuMonun.Size = new System.Drawing.Size(122, 22);
-            this.mnuMonun.Text = "모눈";
-            this.mnuMonun.Click += new System.EventHandler(this.tsDrawGrid_Click);
+            this.mnuDrawGrid.Name = "mnuDrawGrid";
+            this.mnuDrawGrid.Size = new System.Drawing.Size(122, 22);
+            this.mnuDrawGrid.Text = "모눈";
+            this.mnuDrawGrid.Click += new System.EventHandler(this.tsDrawGrid_Click);
             // 
             // mnuControlSame
             // 
@@ -964,7 +964,7 @@ namespace RalveNia.CardDesigner.Main
             this.tsSaveAs,
             this.toolStripSeparator2,
             this.tsPrint,
-            this.tsPrintPriview,
+            this.tsPrintPreview,
             this.toolStripSeparator9,
             this.tsDBFormOpen,
             this.tsEnviron,
@@ -985,7 +985,7 @@ namespace RalveNia.CardDesigner.Main
             this.tsRotateRight,
             this.tsRotateReset,
             this.toolStripSeparator7,
-            this.tsControlFron,
+            this.tsControlFront,
             this.tsControlBack,
             this.toolStripSeparator8,
             this.tsSortTop,
@@ -1073,17 +1073,17 @@ namespace RalveNia.CardDesigner.Main
             this.tsPrint.Text = "인쇄";
             this.tsPrint.Click += new System.EventHandler(this.tsPrint_Click);
             // 
-            // tsPrintPriview
+            // tsPrintPreview
             // 
-            this.tsPrintPriview.AutoSize = false;
-            this.tsPrintPriview.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tsPrintPriview.Image = Properties.Resources.미리보기;
-            this.tsPrintPriview.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.tsPrintPriview.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.tsPrintPriview.Name = "tsPrintPriview";
-            this.tsPrintPriview.Size = new System.Drawing.Size(38, 38);
-            this.tsPrintPriview.Text = "미리보기";
-            this.tsPrintPriview.Click += new System.EventHandler(this.tsPrintPriview_Click);
+            this.tsPrintPreview.AutoSize = false;
+            this.tsPrintPreview.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.tsPrintPreview.Image = Properties.Resources.미리보기;
+            this.tsPrintPreview.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsPrintPreview.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsPrintPreview.Name = "tsPrintPreview";
+            this.tsPrintPreview.Size = new System.Drawing.Size(38, 38);
+            this.tsPrintPreview.Text = "미리보기";
+            this.tsPrintPreview.Click += new System.EventHandler(this.tsPrintPreview_Click);
             // 
             // toolStripSeparator9
             // 
@@ -1290,12 +1290,12 @@ namespace RalveNia.CardDesigner.Main
             this.toolStripSeparator7.Name = "toolStripSeparator7";
             this.toolStripSeparator7.Size = new System.Drawing.Size(6, 40);
             // 
-            // tsControlFron
+            // tsControlFront
             // 
-            this.tsControlFron.AutoSize = false;
-            this.tsControlFron.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tsControlFron.Image = Properties.Resources.맨_위;
-            this.tsControlFron.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsControlFront.AutoSize = false;
+            this.tsControlFront.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.tsControlFront.Image = Properties.Resources.맨_위;
+            this.tsControlFront.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();

@@ -87,7 +87,7 @@ namespace RalveNia.CardDesigner.Main
             chkTextFontBold.Checked = control.Font.Bold;
             chkTextFontItalic.Checked = control.Font.Italic;
             chkTextFontUnderLine.Checked = control.Font.Underline;
-            chkTextFontCancleLine.Checked = control.Font.Strikeout;
+            chkTextFontStrikeout.Checked = control.Font.Strikeout;
             rdoTextAlignSame.Checked = control.IsFontSpace;
             rdoTextAlignLeft.Checked = !control.IsFontSpace && control.FontAlignment == StringAlignment.Near;
             rdoTextAlignCenter.Checked = !control.IsFontSpace && control.FontAlignment == StringAlignment.Center;
@@ -138,9 +138,9 @@ namespace RalveNia.CardDesigner.Main
         {
             return new Dictionary<RadioButton, LabelPositions>
             {
-                { rdoBarcodeLabelAlginTopLeft, LabelPositions.TOPLEFT }, { rdoBarcodeLabelAlginTopCenter, LabelPositions.TOPCENTER },
-                { rdoBarcodeLabelAlginTopRight, LabelPositions.TOPRIGHT }, { rdoBarcodeLabelAlginBottomLeft, LabelPositions.BOTTOMLEFT },
-                { rdoBarcodeLabelAlginBottomCenter, LabelPositions.BOTTOMCENTER }, { rdoBarcodeLabelAlginBottomRight, LabelPositions.BOTTOMRIGHT },
+                { rdoBarcodeLabelAlignTopLeft, LabelPositions.TOPLEFT }, { rdoBarcodeLabelAlignTopCenter, LabelPositions.TOPCENTER },
+                { rdoBarcodeLabelAlignTopRight, LabelPositions.TOPRIGHT }, { rdoBarcodeLabelAlignBottomLeft, LabelPositions.BOTTOMLEFT },
+                { rdoBarcodeLabelAlignBottomCenter, LabelPositions.BOTTOMCENTER }, { rdoBarcodeLabelAlignBottomRight, LabelPositions.BOTTOMRIGHT },
             };
         }
 
@@ -203,8 +203,8 @@ namespace RalveNia.CardDesigner.Main
             bool isUpdateData = _isUpdateData;
             _isUpdateData = false;
             Card card = CardForm.UxCard.Card;
-            SelectItem(cboImgDefaultExtention, card.ImageFileExtension);
-            SelectItem(cboImgDefaultExtention2, card.ImageFileExtension);
+            SelectItem(cboImgDefaultExtension, card.ImageFileExtension);
+            SelectItem(cboImgDefaultExtension2, card.ImageFileExtension);
             txtMDBFilePath.Text = card.MDBFilePath;
             SelectItem(cboPrinterList, card.PrinterName);
             SelectItem(cboRFReaderList, card.ReaderName);
@@ -256,7 +256,7 @@ namespace RalveNia.CardDesigner.Main
             {
                 ControlText text = (ControlText)control;
                 FontStyle style = (chkTextFontBold.Checked ? FontStyle.Bold : 0) | (chkTextFontItalic.Checked ? FontStyle.Italic : 0)
-                    | (chkTextFontUnderLine.Checked ? FontStyle.Underline : 0) | (chkTextFontCancleLine.Checked ? FontStyle.Strikeout : 0);
+                    | (chkTextFontUnderLine.Checked ? FontStyle.Underline : 0) | (chkTextFontStrikeout.Checked ? FontStyle.Strikeout : 0);
                 float size = Number(cboTextFontSize.Text, text.Font.Size);
                 string family = cboTextFontList.Text;
                 text.Text = txtTextCont.Text;
@@ -379,10 +379,10 @@ namespace RalveNia.CardDesigner.Main
         {
             if (!IsControlProc() || CardForm == null) return;
             Card card = CardForm.UxCard.Card;
-            if (cboImgDefaultExtention2.SelectedIndex >= 0)
+            if (cboImgDefaultExtension2.SelectedIndex >= 0)
             {
-                card.ImageFileExtension = Common._imageFileExtension = cboImgDefaultExtention2.Text;
-                SelectItem(cboImgDefaultExtention, card.ImageFileExtension);
+                card.ImageFileExtension = Common._imageFileExtension = cboImgDefaultExtension2.Text;
+                SelectItem(cboImgDefaultExtension, card.ImageFileExtension);
             }
             card.MDBFilePath = txtMDBFilePath.Text;
             card.ReaderName = cboRFReaderList.Text;
@@ -550,7 +550,7 @@ namespace RalveNia.CardDesigner.Main
 
         private void SetImageDefaultExtension()
         {
-            foreach (ComboBox box in new[] { cboImgDefaultExtention, cboImgDefaultExtention2 })
+            foreach (ComboBox box in new[] { cboImgDefaultExtension, cboImgDefaultExtension2 })
             {
                 box.Items.Clear();
                 box.Items.AddRange(_imageExtensions);

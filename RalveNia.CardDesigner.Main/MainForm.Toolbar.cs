@@ -22,7 +22,7 @@ namespace RalveNia.CardDesigner.Main
         #region Language C&E Changer Area
 
 
-        private void LoadLange()
+        private void ApplyLanguage()
         {
             foreach (var item in GetItems(menuStrip))
             {
@@ -74,7 +74,7 @@ namespace RalveNia.CardDesigner.Main
             tsPrintFace.Text = Common.GetText(tsPrintFace.Text);
             tsPrintFaceSimple.Text = Common.GetText(tsPrintFaceSimple.Text);
             tsPrintFaceDuplex.Text = Common.GetText(tsPrintFaceDuplex.Text);
-            tsPrinttFaceLabel.Text = Common.GetText(tsPrinttFaceLabel.Text);
+            tsPrintFaceLabel.Text = Common.GetText(tsPrintFaceLabel.Text);
             tslPosX.Text = Common.GetText(tslPosX.Text);
             tslPosY.Text = Common.GetText(tslPosY.Text);
             tslPosBottom.Text = Common.GetText(tslPosBottom.Text);
@@ -156,7 +156,7 @@ namespace RalveNia.CardDesigner.Main
             // The translation runs once, after the lists and buttons have been built, so their
             // texts are included. Running it again would pass already translated text back in as
             // lookup keys.
-            LoadLange();
+            ApplyLanguage();
 
             // The loaded flag is set last, so handlers that check it ignore events raised during
             // setup.
@@ -546,7 +546,7 @@ namespace RalveNia.CardDesigner.Main
           
         }
 
-        private void tsPrintPriview_Click(object sender, EventArgs e)
+        private void tsPrintPreview_Click(object sender, EventArgs e)
         {
             // The preview takes orientation and duplex from the card, so the preview matches the
             // real print settings.

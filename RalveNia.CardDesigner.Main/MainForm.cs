@@ -75,7 +75,7 @@ namespace RalveNia.CardDesigner.Main
         /// Holds the controls copied for paste; created empty so it is never null before the first
         /// copy.
         /// </summary>
-        private List<ControlObject> _copyedControls = new List<ControlObject>();
+        private List<ControlObject> _copiedControls = new List<ControlObject>();
         /// <summary>
         /// A MifareCard instance is created together with the form and exists for its whole life.
         /// </summary>
@@ -150,7 +150,7 @@ namespace RalveNia.CardDesigner.Main
         private ToolStripButton tsOpenFile;
         private ToolStripButton tsSaveFile;
         private ToolStripButton tsPrint;
-        private ToolStripButton tsPrintPriview;
+        private ToolStripButton tsPrintPreview;
         private ToolStripButton tsDBFormOpen;
         private ToolStripButton tsCopy;
         private ToolStripButton tsPaste;
@@ -161,7 +161,7 @@ namespace RalveNia.CardDesigner.Main
         private ToolStripButton tsRotateLeft;
         private ToolStripButton tsRotateRight;
         private ToolStripButton tsRotateReset;
-        private ToolStripButton tsControlFron;
+        private ToolStripButton tsControlFront;
         private ToolStripButton tsControlBack;
         private ToolStripButton tsSortTop;
         private ToolStripButton tsSortBottom;
@@ -193,7 +193,7 @@ namespace RalveNia.CardDesigner.Main
         private ToolStripDropDownButton tsPrintFace;
         private ToolStripMenuItem tsPrintFaceSimple;
         private ToolStripMenuItem tsPrintFaceDuplex;
-        private ToolStripLabel tsPrinttFaceLabel;
+        private ToolStripLabel tsPrintFaceLabel;
         private ToolStripSeparator toolStripSeparator12;
         private NavigateBarButton nvbText;
         private NavigateBarButton nvbImage;
@@ -217,7 +217,7 @@ namespace RalveNia.CardDesigner.Main
         private ComboBox cboTextFontSize;
         private Label label3;
         private GroupBox groupBox2;
-        private CheckBox chkTextFontCancleLine;
+        private CheckBox chkTextFontStrikeout;
         private CheckBox chkTextFontUnderLine;
         private CheckBox chkTextFontBold;
         private CheckBox chkTextFontItalic;
@@ -279,13 +279,13 @@ namespace RalveNia.CardDesigner.Main
         private RadioButton rdoBarcodeAlignLeft;
         private Panel panel14;
         private CheckBox chkBarcodeLabelVisible;
-        private GroupBox grpBarcodeLabelAlgin;
-        private RadioButton rdoBarcodeLabelAlginBottomCenter;
-        private RadioButton rdoBarcodeLabelAlginBottomLeft;
-        private RadioButton rdoBarcodeLabelAlginBottomRight;
-        private RadioButton rdoBarcodeLabelAlginTopRight;
-        private RadioButton rdoBarcodeLabelAlginTopLeft;
-        private RadioButton rdoBarcodeLabelAlginTopCenter;
+        private GroupBox grpBarcodeLabelAlign;
+        private RadioButton rdoBarcodeLabelAlignBottomCenter;
+        private RadioButton rdoBarcodeLabelAlignBottomLeft;
+        private RadioButton rdoBarcodeLabelAlignBottomRight;
+        private RadioButton rdoBarcodeLabelAlignTopRight;
+        private RadioButton rdoBarcodeLabelAlignTopLeft;
+        private RadioButton rdoBarcodeLabelAlignTopCenter;
         private TabPage tabPage4;
         public FlowLayoutPanel fpQRCode;
         private Panel panel13;
@@ -415,7 +415,7 @@ namespace RalveNia.CardDesigner.Main
         private TabPage tabPage11;
         public FlowLayoutPanel fpEnviron;
         private Panel panel2;
-        private ComboBox cboImgDefaultExtention;
+        private ComboBox cboImgDefaultExtension;
         private Label label19;
         private Panel panel3;
         private Button cmdDBFileOpen;
@@ -479,7 +479,7 @@ namespace RalveNia.CardDesigner.Main
         private ToolStripSeparator toolStripSeparator19;
         private ToolStripMenuItem 옵션ToolStripMenuItem;
         private ToolStripMenuItem mnuLock;
-        private ToolStripMenuItem mnuMonun;
+        private ToolStripMenuItem mnuDrawGrid;
         private ToolStripMenuItem mnuControlSame;
         private ToolStripButton tsSaveAs;
         private Label label15;
@@ -488,7 +488,7 @@ namespace RalveNia.CardDesigner.Main
         private Label label43;
         private TextBox txtImgName;
         private Panel panel1;
-        private ComboBox cboImgDefaultExtention2;
+        private ComboBox cboImgDefaultExtension2;
         private Label label44;
         private Label lbMovePer;
         private Label label22;

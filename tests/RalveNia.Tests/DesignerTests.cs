@@ -196,7 +196,7 @@ namespace RalveNia.Tests
                 designer.Get<ToolStripMenuItem>("tsPrintFaceDuplex").PerformClick();
                 Assert.True(card.IsDuplex);
 
-                designer.Get<ComboBox>("cboImgDefaultExtention2").SelectedItem = "PNG";
+                designer.Get<ComboBox>("cboImgDefaultExtension2").SelectedItem = "PNG";
                 designer.Get<TextBox>("txtMDBFilePath").Text = "/tmp/card.mdb";
                 Assert.Equal("PNG", card.ImageFileExtension);
                 Assert.Equal("/tmp/card.mdb", card.MDBFilePath);
@@ -269,7 +269,7 @@ namespace RalveNia.Tests
                 Assert.Equal(2, preview.GetPreviewPageInfo().Length);
 
                 designer.Dialogs.Clear();
-                designer.Click("tsPrintPriview");
+                designer.Click("tsPrintPreview");
                 Assert.Equal(new[] { "PrintPreviewDialog:" }, designer.Dialogs);
             }
         }
@@ -292,12 +292,12 @@ namespace RalveNia.Tests
                 };
                 designer.Accept = "Print";
                 designer.Call("DoPrint");
-                designer.Click("tsPrintPriview");
+                designer.Click("tsPrintPreview");
                 Assert.Equal(new[] { false, false, true, true }, pagesToPreview);
                 Assert.True(document.DefaultPageSettings.Landscape);
 
                 designer.Click("tsCardPortrait");
-                designer.Click("tsPrintPriview");
+                designer.Click("tsPrintPreview");
                 Assert.Equal(new[] { true, true, false, false }, wide);
             }
         }
