@@ -33,7 +33,7 @@ namespace RalveNia.CardDesigner.CustomControl
         private CellSaveType _cellSaveType;
 
         public delegate void CancelEditHandler(object sender, DataGridViewCellEventArgs e);
-        public event CancelEditHandler CellDataCancle;
+        public event CancelEditHandler CellDataCancel;
 
         public delegate void DataInsertHandler(object sender, DataGridViewCellEventArgs e);
         public event DataInsertHandler CellDataInsert;
@@ -89,12 +89,12 @@ namespace RalveNia.CardDesigner.CustomControl
             {
                 _cellSaveType = CellSaveType.NONE;
 
-                if (CellDataCancle != null)
+                if (CellDataCancel != null)
                 {
                     // CurrentCell is read without a null check, so this relies on a cell being
                     // current when Escape reaches the grid.
                     DataGridViewCellEventArgs cea = new DataGridViewCellEventArgs(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex);
-                    CellDataCancle(this, cea);
+                    CellDataCancel(this, cea);
                 }
             }
 

@@ -14,7 +14,7 @@ namespace RalveNia.CardDesigner.DBProc
     /// </summary>
     public class MDBDataProc
     {
-        private static readonly MDBDataProc m_SqlDataProc = null;
+        private static readonly MDBDataProc m_Instance = null;
 
         private OleDbConnection m_Connection = null;
         private OleDbCommand m_Command = null;
@@ -23,12 +23,12 @@ namespace RalveNia.CardDesigner.DBProc
         {
             // The single instance is built once in the static constructor, so every caller shares
             // one connection and one command object.
-            m_SqlDataProc = new MDBDataProc(); 
+            m_Instance = new MDBDataProc(); 
         }
 
         public static MDBDataProc GetInstance()
         {
-            return m_SqlDataProc;
+            return m_Instance;
         }
 
         private MDBDataProc()
@@ -84,20 +84,20 @@ namespace RalveNia.CardDesigner.DBProc
             // do not take it.
             lock (this)
             {
-                OleDbTransaction m_Transaction = null;
+                OleDbTransaction transaction = null;
 
                 if (IsConnected())
                 {
                     // Every statement passed in runs inside one transaction, so they all commit
                     // together or none do.
-                    using (m_Transaction = m_Connection.BeginTransaction())
+                    using (transaction = m_Connection.BeginTransaction())
                     {
                         try
                         {
                             // The shared command has to be bound to the transaction before it
                             // runs, or it cannot execute on a connection with a pending
                             // transaction.
-                            m_Command.Transaction = m_Transaction;
+                            m_Command.Transaction = transaction;
 
                             foreach (string qry in strQrys)
                             {
@@ -110,13 +110,13 @@ namespace RalveNia.CardDesigner.DBProc
                                 nResult = nResult + m_Command.ExecuteNonQuery();
                             }
 
-                            m_Transaction.Commit();
+                            transaction.Commit();
                         }
                         catch (Exception ex)
                         {
                             // Any failing statement rolls back the earlier ones in the same call
                             // before the exception is rethrown.
-                            m_Transaction.Rollback();
+                            transaction.Rollback();
 
                             throw ex;
                         }

@@ -59,10 +59,9 @@ namespace RalveNia.CardDesigner.Main
             // int and is used only to order the overlap pass.
             Dictionary<ControlObject, int> sameSort = new Dictionary<ControlObject, int>();
 
-            foreach (ControlObject cobj in CardForm.UxCard.Card.SelectedControls)
+            foreach (ControlObject control in CardForm.UxCard.Card.SelectedControls)
             {
-                ControlObject temp = cobj;
-                sameSort.Add(temp, (int)(temp.Rectangle.Y));
+                sameSort.Add(control, (int)control.Rectangle.Y);
             }
 
             // Walks the controls from top to bottom. Any unlocked control that starts above the
@@ -91,35 +90,34 @@ namespace RalveNia.CardDesigner.Main
 
             //리스트 순서정렬 부분------------------------
             prevY = 0;
-            foreach (ControlObject cobj in CardForm.UxCard.Card.SelectedControls)
+            foreach (ControlObject control in CardForm.UxCard.Card.SelectedControls)
             {
-                ControlObject temp = cobj;
 
                 // Locked controls take no part in the spread. They also lower iSelCount, which is
                 // the divisor for the gap size.
-                if (temp.Lock)
+                if (control.Lock)
                 {
                     iSelCount--;
                     continue;
                 }
 
                 // prevY adds up the unlocked heights; the gap formula below reads this total.
-                prevY += temp.Rectangle.Height;
+                prevY += control.Rectangle.Height;
 
                 // Builds sortList in ascending Y order. A new minimum goes to the front, a new
                 // maximum goes to the end, and any other control is placed before the first entry
                 // whose Y is equal or greater.
-                if (temp.Rectangle.Y < minNode)
+                if (control.Rectangle.Y < minNode)
                 {
-                    minNode = temp.Rectangle.Y;
+                    minNode = control.Rectangle.Y;
 
-                    sortList.Insert(0, temp);
+                    sortList.Insert(0, control);
                 }
-                else if (temp.Rectangle.Y > maxNode)
+                else if (control.Rectangle.Y > maxNode)
                 {
-                    maxNode = temp.Rectangle.Y;
+                    maxNode = control.Rectangle.Y;
 
-                    sortList.Add(temp);
+                    sortList.Add(control);
                 }
                 else
                 {
@@ -127,9 +125,9 @@ namespace RalveNia.CardDesigner.Main
 
                     for (int i = 0; i < length; i++)
                     {
-                        if (temp.Rectangle.Y <= sortList[i].Rectangle.Y)
+                        if (control.Rectangle.Y <= sortList[i].Rectangle.Y)
                         {
-                            sortList.Insert(i, temp);
+                            sortList.Insert(i, control);
                             break;
                         }
                     }
@@ -503,9 +501,9 @@ namespace RalveNia.CardDesigner.Main
         // FileExistCheck
         public static bool FileExistCheck(string filename)
         {
-            System.IO.FileInfo cdrfile = new FileInfo(filename);
+            System.IO.FileInfo file = new FileInfo(filename);
 
-            if (cdrfile.Exists)
+            if (file.Exists)
             {
                 return true;
             }

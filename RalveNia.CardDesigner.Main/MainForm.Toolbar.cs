@@ -17,7 +17,7 @@ namespace RalveNia.CardDesigner.Main
     public partial class MainForm : Form
     {
 
-        #region Initialaize Settings
+        #region Initialize Settings
 
         #region Language C&E Changer Area
 
@@ -238,20 +238,18 @@ namespace RalveNia.CardDesigner.Main
 
         protected override void WndProc(ref Message m)
         {
-            const int WM_COPYDATA = 0x004A;
             switch (m.Msg)
             {
-                case WM_COPYDATA:
+                case Common.Win32API.WM_COPYDATA:
                     // WParam 10 is the same marker that tsDBFormOpen_Click sends to the data tool,
                     // so only that exchange opens a file here.
                     if ((int)m.WParam == 10)
                     {
 
                         //소스 프로그램에서 보낸 메시지 데이터를 호출하여 저장.
-                        Common.Win32API.COPYDATASTRUCT cs = new Common.Win32API.COPYDATASTRUCT();
                         // The sender's structure is copied out of LParam, and lpData carries the
                         // project file path.
-                        cs = (Common.Win32API.COPYDATASTRUCT)m.GetLParam(cs.GetType());
+                        Common.Win32API.COPYDATASTRUCT cs = (Common.Win32API.COPYDATASTRUCT)m.GetLParam(typeof(Common.Win32API.COPYDATASTRUCT));
 
                         if (!string.IsNullOrEmpty(cs.lpData))    // Parameter not null
                         {
@@ -385,11 +383,6 @@ namespace RalveNia.CardDesigner.Main
             {
                 foreach (ControlObject cntrl in SelectedControls)
                 {
-                    string Caption = "";
-                    string strCaption = "";
-
-                    Caption = cntrl.Text;
-                    strCaption = cntrl.FieldName;
                     // The kind is the last dotted segment of the control's type name. For example,
                     // "...Controls.ControlText" becomes "ControlText". A circle reuses the
                     // rectangle navigator button.
@@ -460,7 +453,7 @@ namespace RalveNia.CardDesigner.Main
         #endregion
 
 
-        #region RibonStripClickEvents
+        #region RibbonStripClickEvents
 
         private void mnuAbout_Click(object sender, EventArgs e)
         {
@@ -626,13 +619,13 @@ namespace RalveNia.CardDesigner.Main
                     Common.ShowWindow(handle, 1);
                     Common.SetForegroundWindow(handle);//외부 프로세스 화면을 가장 앞에 놓기
                     //소스프로그램의 데이터를 보내기
-                    Common.Win32API.COPYDATASTRUCT cs4 = new Common.Win32API.COPYDATASTRUCT();
-                    cs4.dwData = (IntPtr)0;
+                    Common.Win32API.COPYDATASTRUCT copyData = new Common.Win32API.COPYDATASTRUCT();
+                    copyData.dwData = IntPtr.Zero;
                     // cbData is the path's length in the system default ANSI encoding plus one
                     // byte for the terminator. For example, "C:\a.dnc" is 8 bytes, so cbData is 9.
-                    cs4.cbData = System.Text.Encoding.Default.GetBytes(projectFileName).Length + 1;
-                    cs4.lpData = projectFileName;
-                    Common.SendMessage(handle, Common.Win32API.WM_COPYDATA, 10, ref cs4);
+                    copyData.cbData = System.Text.Encoding.Default.GetBytes(projectFileName).Length + 1;
+                    copyData.lpData = projectFileName;
+                    Common.SendMessage(handle, Common.Win32API.WM_COPYDATA, 10, ref copyData);
                 }
             }
             Debug.WriteLine("tsDBFormOpen_Click 008");
@@ -756,14 +749,14 @@ namespace RalveNia.CardDesigner.Main
             RotateObject(0);
         }
 
-        private void RotateObject(int p)
+        private void RotateObject(int step)
         {
             foreach (ControlObject cntrl in CardForm.UxCard.Card.SelectedControls)
             {
                 // Zero resets the rotation. Other values add ±10 per click and accumulate without
                 // being wrapped to 360.
-                if (p == 0)    cntrl.Rotation = 0;
-                else cntrl.Rotation += p;
+                if (step == 0)    cntrl.Rotation = 0;
+                else cntrl.Rotation += step;
             }
             CardForm.UxCard.Refresh();
         }
@@ -823,8 +816,6 @@ namespace RalveNia.CardDesigner.Main
 
         private void tsHeightCenter_Click(object sender, EventArgs e)
         {
-            var x = CardForm.UxCard.Card.CardPrintRectangle.X * 2;
-            var y = CardForm.UxCard.Card.CardPrintRectangle.Y * 2;
             float width = Convert.ToInt32(CardForm.UxCard.Card.CardPrintRectangle.Width);
             float height = Convert.ToInt32(CardForm.UxCard.Card.CardPrintRectangle.Height);
             foreach (ControlObject cntrl in CardForm.UxCard.Card.SelectedControls)
@@ -855,8 +846,7 @@ namespace RalveNia.CardDesigner.Main
             bool setLock = false;
             foreach (ControlObject cntrl in CardForm.UxCard.Card.SelectedControls)
             {
-                ControlObject tmpCntrl = cntrl;
-                if (tmpCntrl.Lock)
+                if (cntrl.Lock)
                     lockCnt++;
                 else
                     unlockCnt++;
@@ -870,8 +860,7 @@ namespace RalveNia.CardDesigner.Main
 
             foreach (ControlObject cntrl in CardForm.UxCard.Card.SelectedControls)
             {
-                ControlObject tmpCntrl = cntrl;
-                tmpCntrl.Lock = setLock;
+                cntrl.Lock = setLock;
             }
             CardForm.UxCard.Refresh();
         }

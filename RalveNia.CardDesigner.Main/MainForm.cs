@@ -68,7 +68,7 @@ namespace RalveNia.CardDesigner.Main
         #region Member Variable
 
         /// <summary>
-        /// Touch Less CardTemplateForm Class
+        /// The card window now active
         /// </summary>
         private CardTemplateForm _cardTemplateForm = null;
         /// <summary>

@@ -13,13 +13,6 @@ namespace RalveNia.CardDesigner.Main
         [STAThread]
         static void Main(string[] args)
         {
-            string arg = "";
-
-            foreach (string arg2 in args)
-            {
-                arg = arg2;
-            }
-
             if (!IsAdministrator())
             {
                 // Restart program and run as admin

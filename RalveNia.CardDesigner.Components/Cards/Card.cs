@@ -40,7 +40,7 @@ namespace RalveNia.CardDesigner.Components.Cards
         private ImageDataSet _imageDataSet = new ImageDataSet();
         #endregion
 
-        #region Contructors
+        #region Constructors
 
         /// <summary>
         /// Both rectangles start as copies of the default, and every card gets a front side and a
@@ -272,9 +272,7 @@ namespace RalveNia.CardDesigner.Components.Cards
         /// </summary>
         public string GetNextControlName(string controlType)
         {
-            List<string> names = null;
-
-            names = GetSimilarNameList(controlType);
+            List<string> names = GetSimilarNameList(controlType);
             string nextControlName = controlType + "1";
 
             for (int i = 1; i <= names.Count; i++)

@@ -100,7 +100,7 @@ namespace RalveNia.CardDesigner.Components.Cards {
         /// </summary>
         public void DrawNetSelection(Graphics g) {
             if (_isDrawNetRectangle) {
-                ControlPaint.DrawFocusRectangle(g, Rectangle.Round((RectangleF)NetRectangle), Color.Black, Color.Transparent);
+                ControlPaint.DrawFocusRectangle(g, Rectangle.Round(NetRectangle), Color.Black, Color.Transparent);
             }
         }
 
@@ -140,7 +140,7 @@ namespace RalveNia.CardDesigner.Components.Cards {
                                 ntop = Common.GetGridSnapHeight(rect.Y);
                                 break;
                             case 4:
-                                //Ceneter-Right
+                                //Center-Right
                                 nright = Common.GetGridSnapWidth(rect.Right);
                                 break;
                             case 5:
@@ -158,7 +158,7 @@ namespace RalveNia.CardDesigner.Components.Cards {
                                 nbottom = Common.GetGridSnapHeight(rect.Bottom);
                                 break;
                             case 8:
-                                //Ceneter-Left
+                                //Center-Left
                                 nleft = Common.GetGridSnapWidth(rect.X);
                                 break;
                         }
@@ -386,7 +386,7 @@ namespace RalveNia.CardDesigner.Components.Cards {
         /// Tool활성 및 SelectionMode 활성화, Draw시작.
         /// </summary>
         private void uxCard_MouseDown(object sender, MouseEventArgs e) {
-            _lastPoint = (DPoint)BackTrackMouse(e.Location);
+            _lastPoint = BackTrackMouse(e.Location);
             // A right click never reaches the tool. It refreshes listeners and shows the capture
             // menu only if the selection contains a ControlImage.
             if (e.Button == MouseButtons.Right) {
@@ -413,7 +413,7 @@ namespace RalveNia.CardDesigner.Components.Cards {
 
             // Updated after the tool runs, so _lastPoint holds the previous event's position while
             // the tool handles this one.
-            _lastPoint = (DPoint)BackTrackMouse(e.Location);
+            _lastPoint = BackTrackMouse(e.Location);
         }
 
         /// <summary>

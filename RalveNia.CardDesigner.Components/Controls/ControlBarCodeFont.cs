@@ -111,7 +111,6 @@ namespace RalveNia.CardDesigner.Components.Controls
             Font cloneFont = _font;
             using(var brush = new SolidBrush(this.FillColor))
             {
-                var format = StringFormat.GenericTypographic;
                 var textFormat = TextFormatFlags.NoClipping | TextFormatFlags.PreserveGraphicsClipping;
 
                 string sBarcode = this.Text;
@@ -190,7 +189,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                     nRowCount++;
                 }
 
-                float originY2 = layoutRect.Height - (fontSize.Height * nRowCount);
+                float spareHeight = layoutRect.Height - (fontSize.Height * nRowCount);
 
 
                 System.Drawing.Drawing2D.GraphicsState state = RalveNia.CardDesigner.Components.Static.Common.BeginText(g, isPrinting);
@@ -198,7 +197,7 @@ namespace RalveNia.CardDesigner.Components.Controls
 
                 // When vertical space is left over, one more copy is drawn aligned to the bottom
                 // edge.
-                if (originY2 > 0)
+                if (spareHeight > 0)
                 {
                     TextRenderer.DrawText(g, sBarcode, cloneFont, System.Drawing.Rectangle.Round(new RectangleF(layoutRect.X, layoutRect.Bottom - fontSize.Height, layoutRect.Width, layoutRect.Height)), Color.Black, textFormat);
                 }

@@ -13,13 +13,13 @@ using RalveNia.CardDesigner.Components.Static;
 namespace RalveNia.CardDesigner.Components.Controls
 {   
     /// <summary>
-    /// Image element. The bitmap is reloaded from m_Imagepath on every Draw and disposed again at
+    /// Image element. The bitmap is reloaded from _imageFilePath on every Draw and disposed again at
     /// the end, so only the path persists between draws.
     /// </summary>
     public class ControlImage : ControlObject
     {
         private Image _Image = null;
-        string m_Imagepath = "";
+        string _imageFilePath = "";
         string _imagePath = "";
         DPoint _margin = new DPoint(0,0);
         float _innerZoom = 1;
@@ -64,22 +64,22 @@ namespace RalveNia.CardDesigner.Components.Controls
                 {
                     // A bare file name (no directory) is resolved against ImagePath. A name
                     // without an extension gets Common._imageFileExtension appended.
-                    string Directory = Path.GetDirectoryName(_text);
-                    string _fullPath = _text;
+                    string directory = Path.GetDirectoryName(_text);
+                    string fullPath = _text;
 
                     if (string.IsNullOrEmpty(Path.GetExtension(_text)))
                     {
                         _text = string.Format("{0}.{1}", _text, Common._imageFileExtension);
-                        _fullPath = _text;
+                        fullPath = _text;
                     }
-                    if (string.IsNullOrEmpty(Directory))
+                    if (string.IsNullOrEmpty(directory))
                     {
-                        _fullPath = Path.Combine(_imagePath==null?"": _imagePath, _text);
+                        fullPath = Path.Combine(_imagePath==null?"": _imagePath, _text);
                     }
 
                     // SetImage only records the path and drops the cached bitmap. The file is read
                     // later, in Draw.
-                    SetImage(_fullPath);
+                    SetImage(fullPath);
 
                 }
                 else
@@ -110,15 +110,15 @@ namespace RalveNia.CardDesigner.Components.Controls
                     // already carries a directory is used as is.
                     if (!string.IsNullOrEmpty(_imagePath) && !string.IsNullOrEmpty(_text))
                     {
-                        string _fullPath = _text;
-                        string Directory = Path.GetDirectoryName(_text);
+                        string fullPath = _text;
+                        string directory = Path.GetDirectoryName(_text);
 
-                        if (string.IsNullOrEmpty(Directory))
+                        if (string.IsNullOrEmpty(directory))
                         {
-                            _fullPath = Path.Combine(_imagePath, _text);
+                            fullPath = Path.Combine(_imagePath, _text);
                         }
 
-                        SetImage(_fullPath);
+                        SetImage(fullPath);
                     }
 
                     #endregion
@@ -159,7 +159,7 @@ namespace RalveNia.CardDesigner.Components.Controls
         /// </summary>
         private void SetImage(string strFileFullPath)
         {
-            m_Imagepath = strFileFullPath;
+            _imageFilePath = strFileFullPath;
             if (Image != null)
             {
                 Image.Dispose();
@@ -196,11 +196,11 @@ namespace RalveNia.CardDesigner.Components.Controls
         {
             //빠른 읽기을 위한 ... 꼼수.. 디자인시에는 파일명만 저장되있으
             //디자인 ui에서 넣을때는 image파일을 저장해서 읽게 처리함.
-            if (File.Exists(this.m_Imagepath) == true)
+            if (File.Exists(this._imageFilePath) == true)
             {
                 // The file is read on every Draw. The bitmap is disposed at the end of the method,
                 // so the next draw reads it again.
-                this.Image = System.Drawing.Image.FromFile(this.m_Imagepath);
+                this.Image = System.Drawing.Image.FromFile(this._imageFilePath);
                 
             }
            
@@ -208,8 +208,6 @@ namespace RalveNia.CardDesigner.Components.Controls
 
             if (_Image != null)
             {
-                string str = String.Format("{0}:{1} {2}:{3} \r\n", rect.X, rect.Y, rect.Width, rect.Height);
-                
                 // Rotation works on a clone so the loaded bitmap itself stays untouched.
                 Bitmap rotateImage = _Image.Clone() as Bitmap;
                  
@@ -233,9 +231,9 @@ namespace RalveNia.CardDesigner.Components.Controls
                 }
              
                 RectangleF rectoriginal = new Rectangle(0, 0, imageFactory.Image.Size.Width,imageFactory.Image.Size.Height);
-                // Modi_Rotation is applied once to grow the bounds, then reset to 0 at the end of
+                // RotationChange is applied once to grow the bounds, then reset to 0 at the end of
                 // Draw so it is not applied again.
-                rect = this.CalRect(g, new Rectangle((int)Rectangle.X, (int)Rectangle.Y, (int)Rectangle.Width, (int)Rectangle.Height), this.Modi_Rotation);//이미지 회전
+                rect = this.CalRect(g, new Rectangle((int)Rectangle.X, (int)Rectangle.Y, (int)Rectangle.Width, (int)Rectangle.Height), this.RotationChange);//이미지 회전
 
                 {
                     // Fullsize stretches the whole image into rect. Otherwise the source window is
@@ -243,10 +241,10 @@ namespace RalveNia.CardDesigner.Components.Controls
                     // a 100-wide rect, the image is sampled from a 50-pixel-wide region.
                     if (_fullsize)
                     {
-                        Rectangle.X = (float)rect.X;
-                        Rectangle.Y = (float)rect.Y;
-                        Rectangle.Width = (float)rect.Width;
-                        Rectangle.Height = (float)rect.Height;
+                        Rectangle.X = rect.X;
+                        Rectangle.Y = rect.Y;
+                        Rectangle.Width = rect.Width;
+                        Rectangle.Height = rect.Height;
                         
 
                     }
@@ -307,7 +305,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                 Image.Dispose();
                 Image = null;
             }
-            this.Modi_Rotation = 0;
+            this.RotationChange = 0;
             // The rotated bounds become the element's rectangle, so the next draw starts from the
             // enlarged area.
             this.Rectangle = rect;
@@ -318,7 +316,7 @@ namespace RalveNia.CardDesigner.Components.Controls
         {
             ControlImage control = new ControlImage();
             // The clone shares the path, so it reloads the same file on its own next Draw.
-            control.m_Imagepath = this.m_Imagepath;
+            control._imageFilePath = this._imageFilePath;
             if (_Image != null)
                 control._Image = _Image.Clone() as Image;
             control._imagePath = _imagePath;

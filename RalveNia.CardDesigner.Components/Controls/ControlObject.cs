@@ -36,7 +36,7 @@ namespace RalveNia.CardDesigner.Components.Controls
         /// </summary>
         public int totalRotation { get; set; }
         [System.Xml.Serialization.XmlIgnore]
-        public int Modi_Rotation { get; set; }
+        public int RotationChange { get; set; }
         private string _id = "";
         private string _parentId = "";
         private string _name = "";
@@ -60,7 +60,6 @@ namespace RalveNia.CardDesigner.Components.Controls
             // Each instance gets a fresh GUID as its ID, so a clone made through the constructor
             // never shares an ID with its source.
             _id = Guid.NewGuid().ToString();
-            var type = this.GetType();
         }
 
         #endregion
@@ -166,18 +165,18 @@ namespace RalveNia.CardDesigner.Components.Controls
             {
                 // Each 10 of Rotation is a quarter turn (as in Common.GetRotateType), so the
                 // change is counted in degrees. Setting the same value again counts as 0.
-                this.Modi_Rotation = (value - _rotation) * 9;
+                this.RotationChange = (value - _rotation) * 9;
 
-                this.totalRotation += this.Modi_Rotation;
+                this.totalRotation += this.RotationChange;
 
-                // This keeps Modi_Rotation in 0..359, so -90 becomes 270.
-                if (this.Modi_Rotation >= 360)
+                // This keeps RotationChange in 0..359, so -90 becomes 270.
+                if (this.RotationChange >= 360)
                 {
-                    this.Modi_Rotation %= 360;
+                    this.RotationChange %= 360;
                 }
-                else if (this.Modi_Rotation < 0)
+                else if (this.RotationChange < 0)
                 {
-                    this.Modi_Rotation = (this.Modi_Rotation % 360 + 360) % 360;
+                    this.RotationChange = (this.RotationChange % 360 + 360) % 360;
                 }
                 // Only one 360 is removed, so 450 becomes 90 but 800 becomes 440. Exactly 360 and
                 // -360 are stored unchanged.

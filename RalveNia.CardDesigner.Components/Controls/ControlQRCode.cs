@@ -66,7 +66,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                 base.Text = value;
                 // The previous bitmap is disposed once the new one is made.
                 Image old = _Image;
-                _Image = MakeQRCode() as Bitmap;
+                _Image = MakeQRCode();
                 if (old != null) old.Dispose();
             }
         }
@@ -131,10 +131,7 @@ namespace RalveNia.CardDesigner.Components.Controls
         //=.. 혹시모르니 함수로 사용(추후에 어렵지만 해당 영역 처리가 아닌 전체 처리가 되게 사용할수도 있지 않을까 함!?)
         public System.Drawing.Image MakeQRCode()
         {
-            Image image = MakeQRCode(Text, _qrMode, _qrVersion, _qrScale, _qrLevel);
-
-
-            return image;
+            return MakeQRCode(Text, _qrMode, _qrVersion, _qrScale, _qrLevel);
         }
 
         public System.Drawing.Image MakeQRCode(string strData, QRCodeEncoder.ENCODE_MODE QrMode, int QrVersion, int QrScale, QRCodeEncoder.ERROR_CORRECTION QrLevel)
@@ -146,9 +143,7 @@ namespace RalveNia.CardDesigner.Components.Controls
             qrCodeEncoder.QRCodeErrorCorrect = QrLevel;
 
 
-            Image image = qrCodeEncoder.Encode(strData);
-
-            return image;
+            return qrCodeEncoder.Encode(strData);
         }
 
         public override ControlObject Clone()

@@ -143,7 +143,6 @@ namespace RalveNia.CardDesigner.Components.Controls
             //테두리가 있으니 
             SolidBrush br = new SolidBrush(FillColor);
 
-            StringFormat strformat = System.Drawing.StringFormat.GenericTypographic;
             TextFormatFlags flags = TextFormatFlags.NoClipping | TextFormatFlags.VerticalCenter| TextFormatFlags.PreserveGraphicsClipping;
 
             Font font = _fontScale;
@@ -194,9 +193,8 @@ namespace RalveNia.CardDesigner.Components.Controls
             System.Drawing.Drawing2D.GraphicsState state = Common.BeginText(g, printing);
 
             br.Color = FontColor;
-            string str = text;
             //해당 폰트 사이즈를 구하고서 자간을 나누고 출력 Y는 그대로의 높이
-            SizeF size = TextRenderer.MeasureText(str, font);
+            SizeF size = TextRenderer.MeasureText(text, font);
 
             // Letter spacing: the first and last characters are pinned to the edges and the gap is
             // shared out evenly. For example, a width of 100 with glyphs of 10 each for "ABCD"
@@ -205,47 +203,47 @@ namespace RalveNia.CardDesigner.Components.Controls
             {
                 string s;
                 float fltTotalWidth =0;
-                float[] fltWidth = new float[str.Length];
-                for (int i = 0; i < str.Length; i++)
+                float[] fltWidth = new float[text.Length];
+                for (int i = 0; i < text.Length; i++)
                 {
-                    s = str.Substring(i, 1);
+                    s = text.Substring(i, 1);
                     fltWidth[i] = TextRenderer.MeasureText(s, font).Width;
                     
-                    if (i != 0 && i!=(str.Length-1))
+                    if (i != 0 && i!=(text.Length-1))
                             fltTotalWidth += fltWidth[i];
                 }
-                float fltSpace = rect.Width - (fltWidth[0] + fltWidth[str.Length-1]);
+                float fltSpace = rect.Width - (fltWidth[0] + fltWidth[text.Length-1]);
                 float fltSpaceColl = fltSpace;
 
                 //전체 길이에서 첫문자의 너비, 마지막 문자의 너비를 갖고 총 몇 double 글자인지 구해본다. 해당 글자의 갯수가 구해진다. sizeWidth /4;                    
-                for (int i = 1; i < str.Length - 1; i++)
+                for (int i = 1; i < text.Length - 1; i++)
                     fltSpaceColl -= fltWidth[i];
 
 
                 // Number of gaps between characters, which is the length minus 1.
-                int _3letter = str.Length - 1;
+                int gapCount = text.Length - 1;
                 float fltEx = 0;
 
-                // For a single character _3letter is 0, but this path then only draws that one
+                // For a single character gapCount is 0, but this path then only draws that one
                 // character.
                 if (fltSpaceColl != 0)
-                    fltEx = fltSpaceColl / _3letter;
+                    fltEx = fltSpaceColl / gapCount;
 
                 RectangleF exrect = new RectangleF(rect.X, rect.Y, rect.Width, rect.Height);
 
-                for (int i = 0; i < str.Length; i++)
+                for (int i = 0; i < text.Length; i++)
                 {
                     if (i == 0)
                     {
                         exrect.Width = fltWidth[i];
                         exrect.X = rect.X;
-                        TextRenderer.DrawText(g, str[i].ToString(), font, System.Drawing.Rectangle.Round(exrect), FontColor);
+                        TextRenderer.DrawText(g, text[i].ToString(), font, System.Drawing.Rectangle.Round(exrect), FontColor);
                     }
                     else if (i == text.Length - 1)
                     {
                         exrect.Width = fltWidth[i];
                         exrect.X = rect.X + rect.Width - fltWidth[i];
-                        TextRenderer.DrawText(g, str[i].ToString(), font, System.Drawing.Rectangle.Round(exrect), FontColor);
+                        TextRenderer.DrawText(g, text[i].ToString(), font, System.Drawing.Rectangle.Round(exrect), FontColor);
                     }
                     else
                     {
@@ -253,7 +251,7 @@ namespace RalveNia.CardDesigner.Components.Controls
                             exrect.X = rect.X + fltWidth[0] + fltEx;
 
                         exrect.Width = fltWidth[i];
-                        TextRenderer.DrawText(g, str[i].ToString(), font, System.Drawing.Rectangle.Round(exrect), FontColor);
+                        TextRenderer.DrawText(g, text[i].ToString(), font, System.Drawing.Rectangle.Round(exrect), FontColor);
                         exrect.X += exrect.Width + fltEx;
                     }
                 }

@@ -108,19 +108,19 @@ namespace RalveNia.CardDesigner.DbPrint.Dialog
                 }
                 else if (btn.Equals(cmdImgLeft))
                 {
-                    ix -= (float)move;
+                    ix -= move;
                 }
                 else if (btn.Equals(cmdImgRight))
                 {
-                    ix += (float)move;
+                    ix += move;
                 }
                 else if (btn.Equals(cmdImgTop))
                 {
-                    iy -= (float)move;
+                    iy -= move;
                 }
                 else if (btn.Equals(cmdImgBottom))
                 {
-                    iy += (float)move;
+                    iy += move;
                 }
             }
 
@@ -168,11 +168,11 @@ namespace RalveNia.CardDesigner.DbPrint.Dialog
                 int move = trackZoom.Value;
                 if (btn.Equals(cmdImgZoomIn))
                 {
-                    izoom += (int)move;
+                    izoom += move;
                 }
                 else if (btn.Equals(cmdImgZoomOut))
                 {
-                    izoom -= (int)move;
+                    izoom -= move;
                 }
                 else if (btn.Equals(cmdImgZoomClear))
                 {
@@ -191,7 +191,7 @@ namespace RalveNia.CardDesigner.DbPrint.Dialog
                                 {
                                     // The result is rounded to two decimals, so repeated steps do
                                     // not build up float drift.
-                                    izoomf = (float)Math.Round(control.InnerZoom + ((float)izoom / 100f), 2);
+                                    izoomf = (float)Math.Round(control.InnerZoom + izoom / 100f, 2);
                                     // At the first cell whose zoom would reach zero or go below
                                     // it, the handler returns, and RefreshImage is not called.
                                     if (izoomf <= 0)
