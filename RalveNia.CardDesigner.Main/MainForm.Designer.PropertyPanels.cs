@@ -1,6 +1,6 @@
 namespace RalveNia.CardDesigner.Main {
     partial class MainForm {
-        void InitializeComponentPart3(){
+        void InitializePropertyPanels(){
             this.rdoBarcodeAlignLeft.Image = global::RalveNia.CardDesigner.Main.Properties.Resources. _1312778777_text_align_left;
             this.rdoBarcodeAlignLeft.Location = new System.Drawing.Point(49, 19);
             this.rdoBarcodeAlignLeft.Name = "rdoBarcodeAlignLeft";

@@ -16,7 +16,7 @@ namespace RalveNia.CardDesigner.Main
 		/// Builds the toolbars and property tabs. The sort, image-move and zoom buttons share
 		/// handlers, which must tell them apart by sender.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeToolbars()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			this.tsControlFront.ImageTransparentColor = System.Drawing.Color.Magenta;

@@ -2,7 +2,7 @@ namespace RalveNia.CardDesigner.Main
 {
     public partial class MainForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeWindow()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             WeifenLuo.WinFormsUI.Docking.DockPanelSkin dockPanelSkin1 = new WeifenLuo.WinFormsUI.Docking.DockPanelSkin();

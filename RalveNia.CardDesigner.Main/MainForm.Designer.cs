@@ -1296,9 +1296,9 @@ namespace RalveNia.CardDesigner.Main
             this.tsControlFront.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.tsControlFront.Image = Properties.Resources.맨_위;
             this.tsControlFront.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeToolbars();
+            this.InitializePropertyPanels();
+            this.InitializeWindow();
         }
     }
 }
