@@ -24,25 +24,25 @@ namespace RalveNia.CardDesigner.DbPrint.Dialog
         {
             InitializeComponent();
             Text = Common.GetText(Text);
-            foreach (Label lbl in FindControlByType<Label>(this, true))
+            foreach (Label control in FindControlByType<Label>(this, true))
             {
-                lbl.Text = Common.GetText(lbl.Text);
+                control.Text = Common.GetText(control.Text);
             }
-            foreach (GroupBox lbl in FindControlByType<GroupBox>(this, true))
+            foreach (GroupBox control in FindControlByType<GroupBox>(this, true))
             {
-                lbl.Text = Common.GetText(lbl.Text);
+                control.Text = Common.GetText(control.Text);
             }
-            foreach (Button lbl in FindControlByType<Button>(this, true))
+            foreach (Button control in FindControlByType<Button>(this, true))
             {
-                lbl.Text = Common.GetText(lbl.Text);
+                control.Text = Common.GetText(control.Text);
             }
-            foreach (CheckBox lbl in FindControlByType<CheckBox>(this, true))
+            foreach (CheckBox control in FindControlByType<CheckBox>(this, true))
             {
-                lbl.Text = Common.GetText(lbl.Text);
+                control.Text = Common.GetText(control.Text);
             }
-            foreach (TabPage lbl in FindControlByType<TabPage>(this, true))
+            foreach (TabPage control in FindControlByType<TabPage>(this, true))
             {
-                lbl.Text = Common.GetText(lbl.Text);
+                control.Text = Common.GetText(control.Text);
             } 
             grpImgPos.Text = Common.GetText(grpImgPos.Text);
             label18.Text = Common.GetText(label18.Text);
